@@ -5,7 +5,8 @@ using DialogResult = System.Windows.Forms.DialogResult;
 using Teigha.Runtime;
 using Bricscad.PropertyInspector;
 using Bricscad.Windows;
-using DalroBex.CustomDialogs;
+using CustomDialogs;
+using iutility;
 
 using System;
 using System.Collections.Generic;
