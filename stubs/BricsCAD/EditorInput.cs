@@ -161,7 +161,7 @@ namespace Bricscad.EditorInput
                 if (picked == null)
                     WriteMessage("\nNo entity found.");
                 else if (options.AllowedClasses.Count != 0 && !options.AllowedClasses.Any(t => t.IsInstanceOfType(picked)))
-                    WriteMessage(options.RejectMessage);
+                    WriteMessage("\n" + options.RejectMessage);
                 else
                     result = new PromptEntityResult(PromptStatus.OK, picked.ObjectId);
             }

@@ -38,6 +38,7 @@ namespace Bricscad.Host
         private Document document;
         private Control ui;
         private bool atPrompt;
+        private bool atLineStart = true;
 
         private CommandLine(TextWriter output, bool echoTyped)
         {
@@ -173,8 +174,7 @@ namespace Bricscad.Host
                         return;
                     continue;
                 }
-                if (echoTyped)
-                    Write(line);
+                Echo(line, true);
                 if (line.Trim().Equals("QUIT", StringComparison.OrdinalIgnoreCase))
                     return;
                 Execute(line);
@@ -201,19 +201,36 @@ namespace Bricscad.Host
                 if (text.Trim().Length == 0)
                     continue;
                 Prompt();
-                Write(text.Trim());
+                Echo(text.Trim(), false);
                 RunLine(text);
             }
         }
 
+        /// <summary>Prints the text; a new line that starts it is dropped at the start of a line.</summary>
         internal void Write(string text)
         {
             lock (output)
             {
+                if (atLineStart && text.StartsWith("\n"))
+                    text = text.Substring(1);
                 output.Write(text);
                 output.Flush();
                 atPrompt = false;
+                atLineStart = text.Length == 0 ? atLineStart : text.EndsWith("\n");
             }
+        }
+
+        /// <summary>
+        /// Prints input as it is read, ending its line; typed input is printed only when it does
+        /// not come from a terminal, which shows it already.
+        /// </summary>
+        private void Echo(string line, bool typedLine)
+        {
+            if (typedLine && !echoTyped)
+                lock (output)
+                    atLineStart = true;
+            else
+                Write(line + "\n");
         }
 
         private void Prompt()
@@ -230,8 +247,7 @@ namespace Bricscad.Host
             string line;
             if (!typed.TryTake(out line, Timeout.Infinite))
                 return null;
-            if (echoTyped)
-                Write(line);
+            Echo(line, true);
             return line;
         }
 

@@ -26,12 +26,13 @@ namespace DalroBex
     public class Commands : IExtensionApplication
     {
         Editor ed = null;
-        System.Collections.Hashtable ht;
+        System.Collections.Hashtable ht = new System.Collections.Hashtable();
         bool modification_inprogress = false;
         bool add_inprogress = false;
         string currentLispFirstLine;
         Teigha.Geometry.Point3d pointFromMonitor;
 
+        [Teigha.Runtime.CommandMethod("CursorCoords")]
         public void CursorCoords()
         {
             Document doc = Bricscad.ApplicationServices.Application.DocumentManager.MdiActiveDocument;
@@ -861,6 +862,7 @@ namespace DalroBex
         /// loads the matching toolbar item into the component palette's view model. It requires
         /// ElcomponentsPalette to exist already and a Macro entry with the same key.
         /// </summary>
+        [Teigha.Runtime.LispFunction("addblock")]
         public void addblock(Teigha.DatabaseServices.ResultBuffer rbfArgs)
         {
 
