@@ -21,6 +21,7 @@ namespace caddirektelui.Tests
     {
         static readonly StringWriter output = new StringWriter();
         static CommandLine host;
+        static Timer answering;
 
         public static string PluginFolder
         {
@@ -106,15 +107,17 @@ namespace caddirektelui.Tests
 
         /// <summary>
         /// Answers the modal windows that the next actions open, one handler a window, in order, on
-        /// the UI thread. A handler closes its window by setting its DialogResult.
+        /// the UI thread. A handler closes its window by setting its DialogResult. Handlers left
+        /// from an earlier call are dropped.
         /// </summary>
         public static void Answer(params Action<Form>[] handlers)
         {
             Queue<Action<Form>> queue = new Queue<Action<Form>>(handlers);
             OnUi(() =>
             {
+                answering?.Dispose();
                 HashSet<Form> answered = new HashSet<Form>();
-                Timer timer = new Timer { Interval = 50 };
+                Timer timer = answering = new Timer { Interval = 50 };
                 timer.Tick += (sender, e) =>
                 {
                     Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && !answered.Contains(f));
