@@ -10,9 +10,19 @@ namespace CustomDialogs
     /// </summary>
     public class NoDoubleClickAutoCheckListview : ListView
     {
+        private const int WM_LBUTTONDBLCLK = 0x203;
         private bool doubleClicking;
+        private bool restoring;
 
         public bool AllowReorder { get; set; }
+
+        protected override void WndProc(ref Message m)
+        {
+            doubleClicking |= m.Msg == WM_LBUTTONDBLCLK;
+            base.WndProc(ref m);
+            if (m.Msg == WM_LBUTTONDBLCLK)
+                doubleClicking = false;
+        }
 
         protected override void OnMouseDown(MouseEventArgs e)
         {
@@ -31,6 +41,23 @@ namespace CustomDialogs
             if (doubleClicking)
                 ice.NewValue = ice.CurrentValue;
             base.OnItemCheck(ice);
+        }
+
+        /// <summary>
+        /// Where the list view changes the check box all the same (Mono does not read NewValue
+        /// back), a change made by a double-click is undone.
+        /// </summary>
+        protected override void OnItemChecked(ItemCheckedEventArgs e)
+        {
+            if (doubleClicking && !restoring)
+            {
+                restoring = true;
+                e.Item.Checked = !e.Item.Checked;
+                restoring = false;
+                return;
+            }
+            if (!restoring)
+                base.OnItemChecked(e);
         }
 
         protected override void OnItemDrag(ItemDragEventArgs e)

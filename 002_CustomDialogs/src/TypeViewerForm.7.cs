@@ -471,8 +471,10 @@ namespace CustomDialogs
                         return;
                     }
                     // Every failure path above returns before this point, so reaching it means all
-                    // entries were applied.
+                    // entries were applied. The AddItems methods showed the list of the last type
+                    // imported, so the palette shows its own list again.
                     success = true;
+                    TypeViewerForm_Load();
                 if (success)
                     MessageBox.Show("Import utförd");
                 this.Cursor = Cursors.Arrow;

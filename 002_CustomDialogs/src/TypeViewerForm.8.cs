@@ -360,6 +360,8 @@ namespace CustomDialogs
                 // Column 0 shows the 1-based position, the same number written to SequenceNumber.
                 item.SubItems[0].Text = (i + 1).ToString();
             }
+            // The stored list takes the new order too, since components.xml keeps only the order.
+            list.Sort((a, b) => a.SequenceNumber.CompareTo(b.SequenceNumber));
         }
 
         private void listSizesC3DR_DragDrop(object sender, DragEventArgs e)

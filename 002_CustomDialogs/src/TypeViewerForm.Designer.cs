@@ -276,6 +276,7 @@ namespace CustomDialogs
             this.listSizesC3D.View = System.Windows.Forms.View.Details;
             this.listSizesC3D.DoubleClick += new System.EventHandler(this.listSizesC3D_DoubleClick);
             this.listSizesC3D.MouseUp += new System.Windows.Forms.MouseEventHandler(this.listSizesC3D_MouseUp);
+            this.listSizesC3D.MouseDown += new System.Windows.Forms.MouseEventHandler(this.listSizes_MouseDown);
             this.listSizesC3D.DragDrop += new System.Windows.Forms.DragEventHandler(this.listSizesC3D_DragDrop);
             this.listSizesC3D.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.listSizesC3D_ColumnClick);
             // 
@@ -408,6 +409,7 @@ toolStripMenuItem1});
             this.listSizes.SelectedIndexChanged += new System.EventHandler(this.listSizes_SelectedIndexChanged);
             this.listSizes.DoubleClick += new System.EventHandler(this.listSizes_DoubleClick);
             this.listSizes.MouseUp += new System.Windows.Forms.MouseEventHandler(this.listSizes_MouseUp);
+            this.listSizes.MouseDown += new System.Windows.Forms.MouseEventHandler(this.listSizes_MouseDown);
             this.listSizes.DragDrop += new System.Windows.Forms.DragEventHandler(this.listSizes_DragDrop);
             this.listSizes.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.listSizes_ColumnClick);
 
@@ -453,6 +455,7 @@ toolStripMenuItem1});
             this.listSizesC3DR.View = System.Windows.Forms.View.Details;
             this.listSizesC3DR.DoubleClick += new System.EventHandler(this.listSizesC3DR_DoubleClick);
             this.listSizesC3DR.MouseUp += new System.Windows.Forms.MouseEventHandler(this.listSizesC3DR_MouseUp);
+            this.listSizesC3DR.MouseDown += new System.Windows.Forms.MouseEventHandler(this.listSizes_MouseDown);
             this.listSizesC3DR.DragDrop += new System.Windows.Forms.DragEventHandler(this.listSizesC3DR_DragDrop);
             this.listSizesC3DR.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.listSizesC3DR_ColumnClick);
             // 
