@@ -6,4 +6,4 @@ export MONO_IOMAP=all
 dotnet build tests/caddirektelui.Tests.csproj -nologo
 run=()
 [ -n "${DISPLAY:-}" ] || run=(xvfb-run -a)
-"${run[@]}" dotnet test tests/caddirektelui.Tests.csproj --no-build -nologo
+timeout 1200 "${run[@]}" dotnet test tests/caddirektelui.Tests.csproj --no-build -nologo

@@ -9,31 +9,20 @@ namespace caddirektelui.Tests
 {
     public class PaletteSizeTests
     {
-        static TypeViewerForm Palette(string name)
-        {
-            PluginHost.Run("C3D");
-            return PluginHost.OnUi(() => name == "Stege" ? GblVal.LadderPalette : name == "Ränna" ? GblVal.RannaPalette : name == "Rör" ? GblVal.PipePalette : GblVal.ElcomponentsPalette);
-        }
-
-        static void Choose(TypeViewerForm palette, string radioButton)
-        {
-            PluginHost.OnUi(() => PluginHost.Find<RadioButton>(palette, radioButton).Checked = true);
-        }
-
         [Theory]
         [InlineData("addLadderSize", "Stege")]
         [InlineData("addLadderSizeRanna", "Ränna")]
         public void LadderSizesGiveOne2DRowAndOne3DRowShownIn3D(string function, string paletteName)
         {
-            TypeViewerForm palette = Palette(paletteName);
-            Choose(palette, "radioButton2D");
+            TypeViewerForm palette = PluginHost.Palette(paletteName);
+            PluginHost.Choose(palette, "radioButton2D");
             PluginHost.ClearLists();
 
             string printed = PluginHost.Run("(" + function + " \"300x60:Center:2D:Kabelstege\" \"300.0x60:Center:2D:Kabelstege\" \"300x60x100:Center:3D:Överkant:Stege 3D\")");
 
             Assert.EndsWith("nil", printed);
             Assert.Equal(new[] { "1|300x60|Center|Kabelstege" }, PluginHost.Rows(palette, "listSizes"));
-            Choose(palette, "radioButton3D");
+            PluginHost.Choose(palette, "radioButton3D");
             Assert.Equal(new[] { "1|300x60x100|Center-Överkant|Stege 3D" }, PluginHost.Rows(palette, "listSizes"));
         }
 
@@ -44,7 +33,7 @@ namespace caddirektelui.Tests
         [InlineData("addCylSizef", "150x300.50:Centrum:Hål", "Cirkulärt hål", "1|150x300.5|Centrum|Hål")]
         public void ComponentSizesGiveARowWithTheirTypeSelected(string function, string entry, string componentType, string row)
         {
-            TypeViewerForm palette = Palette("ELdetaljer");
+            TypeViewerForm palette = PluginHost.Palette("ELdetaljer");
             PluginHost.ClearLists();
 
             PluginHost.Run("(" + function + " \"" + entry + "\")");
@@ -56,7 +45,7 @@ namespace caddirektelui.Tests
         [Fact]
         public void PipeSizesGiveThreeColumnRows()
         {
-            TypeViewerForm palette = Palette("Rör");
+            TypeViewerForm palette = PluginHost.Palette("Rör");
             PluginHost.ClearLists();
 
             PluginHost.Run("(addpipeSize \"50:Rör 50\" \"63.0:Rör 63\")");
@@ -74,7 +63,7 @@ namespace caddirektelui.Tests
         [Fact]
         public void AddItemsNormaliseDimensionsAndSkipNormalisedDuplicates()
         {
-            Palette("Stege");
+            PluginHost.Palette("Stege");
             PluginHost.ClearLists();
 
             PluginHost.Run("(addLadderSize \"250.50x60:Center:2D:A\" \"250.5x60:CENTER:2d:a\" \"100x60:Center:2D:A\")");
@@ -92,9 +81,9 @@ namespace caddirektelui.Tests
         [Fact]
         public void RepeatedRowsAreCountedInTheDimensionColumn()
         {
-            TypeViewerForm ladder = Palette("Stege");
-            TypeViewerForm pipe = Palette("Rör");
-            Choose(ladder, "radioButton2D");
+            TypeViewerForm ladder = PluginHost.Palette("Stege");
+            TypeViewerForm pipe = PluginHost.Palette("Rör");
+            PluginHost.Choose(ladder, "radioButton2D");
             PluginHost.ClearLists();
 
             PluginHost.OnUi(() => ladder.AddItemsLvMod(new List<string> { "300x60:Center:2D:A", "300x60:Center:2D:A", "300x60:Höger:2D:A", "300x60:Center:2D:A" }, "stege"));

@@ -93,6 +93,23 @@ namespace caddirektelui.Tests
             });
         }
 
+        /// <summary>The palette of the tab, chosen after C3D.</summary>
+        public static TypeViewerForm Palette(string tab)
+        {
+            Run("C3D");
+            return OnUi(() =>
+            {
+                TypeViewerForm palette = tab == "Stege" ? GblVal.LadderPalette : tab == "Ränna" ? GblVal.RannaPalette : tab == "Rör" ? GblVal.PipePalette : GblVal.ElcomponentsPalette;
+                palette.TopLevelControl.Controls.OfType<TabControl>().Single().SelectedTab = (TabPage)palette.Parent;
+                return palette;
+            });
+        }
+
+        public static void Choose(TypeViewerForm palette, string radioButton)
+        {
+            OnUi(() => Find<RadioButton>(palette, radioButton).Checked = true);
+        }
+
         public static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true).Single();
@@ -116,7 +133,7 @@ namespace caddirektelui.Tests
             OnUi(() =>
             {
                 answering?.Dispose();
-                HashSet<Form> answered = new HashSet<Form>();
+                HashSet<Form> answered = new HashSet<Form>(Application.OpenForms.Cast<Form>());
                 Timer timer = answering = new Timer { Interval = 50 };
                 timer.Tick += (sender, e) =>
                 {
@@ -127,7 +144,15 @@ namespace caddirektelui.Tests
                     Action<Form> handler = queue.Dequeue();
                     if (queue.Count == 0)
                         timer.Dispose();
-                    handler(dialog);
+                    try
+                    {
+                        handler(dialog);
+                    }
+                    catch (Exception)
+                    {
+                        dialog.DialogResult = DialogResult.Cancel;
+                        throw;
+                    }
                 };
                 timer.Start();
             });
