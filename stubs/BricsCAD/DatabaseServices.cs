@@ -135,8 +135,7 @@ namespace Teigha.DatabaseServices
 
         private static string Real(double value)
         {
-            string text = value.ToString("0.0###########", CultureInfo.InvariantCulture);
-            return text;
+            return value.ToString("0.0###########", CultureInfo.InvariantCulture);
         }
     }
 
