@@ -32,9 +32,9 @@ namespace Bricscad.ApplicationServices
 
         public event EventHandler<DocumentCollectionEventArgs> DocumentCreated;
 
-        internal Document Open(string name, Host.CommandLine commandLine)
+        internal Document Open(Host.CommandLine commandLine)
         {
-            MdiActiveDocument = new Document(name, commandLine);
+            MdiActiveDocument = new Document(commandLine);
             DocumentCreated?.Invoke(this, new DocumentCollectionEventArgs(MdiActiveDocument));
             return MdiActiveDocument;
         }
@@ -74,15 +74,13 @@ namespace Bricscad.ApplicationServices
     {
         private readonly Host.CommandLine commandLine;
 
-        internal Document(string name, Host.CommandLine commandLine)
+        internal Document(Host.CommandLine commandLine)
         {
-            Name = name;
             this.commandLine = commandLine;
             Database = new Database();
             Editor = new Editor(this, commandLine);
         }
 
-        public string Name { get; }
         public Database Database { get; }
         public Editor Editor { get; }
 

@@ -1,7 +1,6 @@
 // Stand-in of the host API's drawing database (Teigha.DatabaseServices): a list of entities with
 // handles, transactions that open them, and LISP result buffers. Only what the plug-in calls.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
@@ -18,21 +17,14 @@ namespace Teigha.DatabaseServices
 
     public enum LispDataType
     {
-        None = 5000,
         Double = 5001,
-        Point2d = 5002,
         Int16 = 5003,
-        Angle = 5004,
         Text = 5005,
         ObjectId = 5006,
-        SelectionSet = 5007,
-        Orientation = 5008,
         Point3d = 5009,
         Int32 = 5010,
-        Void = 5014,
         ListBegin = 5016,
         ListEnd = 5017,
-        DottedPair = 5018,
         Nil = 5019,
         T_atom = 5021
     }
@@ -46,11 +38,6 @@ namespace Teigha.DatabaseServices
         }
 
         public long Handle { get; }
-
-        public bool IsNull
-        {
-            get { return Handle == 0; }
-        }
 
         public override string ToString()
         {
@@ -70,14 +57,9 @@ namespace Teigha.DatabaseServices
         public object Value { get; }
     }
 
-    public class ResultBuffer : IEnumerable<TypedValue>, IDisposable
+    public class ResultBuffer
     {
         private readonly List<TypedValue> values = new List<TypedValue>();
-
-        public ResultBuffer(params TypedValue[] values)
-        {
-            this.values.AddRange(values);
-        }
 
         public void Add(TypedValue value)
         {
@@ -87,20 +69,6 @@ namespace Teigha.DatabaseServices
         public TypedValue[] AsArray()
         {
             return values.ToArray();
-        }
-
-        public IEnumerator<TypedValue> GetEnumerator()
-        {
-            return values.GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return GetEnumerator();
-        }
-
-        public void Dispose()
-        {
         }
 
         /// <summary>The values as LISP prints them, a list in parentheses.</summary>

@@ -87,7 +87,7 @@ namespace Bricscad.Host
                     commandLine.ui.CreateControl();
                     IntPtr handle = commandLine.ui.Handle;
                     Current = commandLine;
-                    commandLine.document = Application.DocumentManager.Open("Drawing1.dwg", commandLine);
+                    commandLine.document = Application.DocumentManager.Open(commandLine);
                     commandLine.Load(plugin);
                 }
                 catch (Exception e)

@@ -21,14 +21,12 @@ namespace Bricscad.Windows
 
     public class PaletteActivatedEventArgs : EventArgs
     {
-        internal PaletteActivatedEventArgs(Palette activated, Palette deactivated)
+        internal PaletteActivatedEventArgs(Palette activated)
         {
             Activated = activated;
-            Deactivated = deactivated;
         }
 
         public Palette Activated { get; }
-        public Palette Deactivated { get; }
     }
 
     public class PaletteSet : IEnumerable
@@ -36,7 +34,6 @@ namespace Bricscad.Windows
         private readonly Form window = new Form();
         private readonly TabControl tabs = new TabControl();
         private readonly List<Palette> palettes = new List<Palette>();
-        private Palette active;
 
         public PaletteSet(string name)
         {
@@ -52,7 +49,12 @@ namespace Bricscad.Windows
                 e.Cancel = true;
                 window.Hide();
             };
-            tabs.Selected += (sender, e) => Activate(palettes.FirstOrDefault(p => p.Page == e.TabPage));
+            tabs.Selected += (sender, e) =>
+            {
+                Palette palette = palettes.FirstOrDefault(p => p.Page == e.TabPage);
+                if (palette != null)
+                    PaletteActivated?.Invoke(this, new PaletteActivatedEventArgs(palette));
+            };
         }
 
         public event EventHandler<PaletteActivatedEventArgs> PaletteActivated;
@@ -72,15 +74,6 @@ namespace Bricscad.Windows
             palettes.Add(palette);
             tabs.TabPages.Add(page);
             return palette;
-        }
-
-        private void Activate(Palette palette)
-        {
-            if (palette == null)
-                return;
-            Palette previous = active;
-            active = palette;
-            PaletteActivated?.Invoke(this, new PaletteActivatedEventArgs(palette, previous));
         }
 
         public IEnumerator GetEnumerator()
