@@ -151,15 +151,24 @@ namespace caddirektelui.Tests
 
             string copy = DLLWraper.vlaOffsetCurve(cable.Handle, 2);
             DLLWraper.Invokesds_setenv("EL_HANDLE_TO_OFFSET", cable.Handle);
-            DLLWraper.Invokesds_setenv("EL_OFFSET_DISTANCE", "3");
-            DLLWraper.OffsetCurve();
-            DLLWraper.OffsetCurveNegate();
+            DLLWraper.Invokesds_setenv("EL_OFFSET_DISTANCE", "2.5");
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("sv-SE");
+            try
+            {
+                DLLWraper.OffsetCurve();
+                DLLWraper.OffsetCurveNegate();
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
 
             Assert.NotEqual(cable.Handle, copy);
             Assert.Equal(new double[] { 0, 2, 8, 2, 8, 10 }, ((IntelliCAD.LWPolyline)host.ActiveDocument.HandleToObject(copy)).Coordinates);
             int next = Convert.ToInt32(copy, 16) + 1;
-            Assert.Equal(new double[] { 0, 3, 7, 3, 7, 10 }, ((IntelliCAD.LWPolyline)host.ActiveDocument.HandleToObject(next.ToString("X"))).Coordinates);
-            Assert.Equal(new double[] { 0, -3, 13, -3, 13, 10 }, ((IntelliCAD.LWPolyline)host.ActiveDocument.HandleToObject((next + 1).ToString("X"))).Coordinates);
+            Assert.Equal(new double[] { 0, 2.5, 7.5, 2.5, 7.5, 10 }, ((IntelliCAD.LWPolyline)host.ActiveDocument.HandleToObject(next.ToString("X"))).Coordinates);
+            Assert.Equal(new double[] { 0, -2.5, 12.5, -2.5, 12.5, 10 }, ((IntelliCAD.LWPolyline)host.ActiveDocument.HandleToObject((next + 1).ToString("X"))).Coordinates);
         }
 
         [Fact]

@@ -323,6 +323,11 @@ namespace iutility
             IntelliCAD.Application icadApp = ConnectToComHost(Process.GetCurrentProcess().Id);
             
             List<string> strList = new List<string>();
+            if (icadApp == null)
+            {
+                MessageBox.Show("Flera progeCAD är startade, välj den förs startade programmet");
+                return strList;
+            }
             IntelliCAD.TextStyle ts = null;
             IntelliCAD.TextStyles z = icadApp.ActiveDocument.TextStyles;
             for (int i = 0; i < z.Count; i++)
@@ -389,6 +394,11 @@ namespace iutility
             IntelliCAD.Application icadApp = ConnectToComHost(Process.GetCurrentProcess().Id);
 
             List<string> strList = new List<string>();
+            if (icadApp == null)
+            {
+                MessageBox.Show("Flera progeCAD är startade, välj den förs startade programmet");
+                return strList;
+            }
 
             IntelliCAD.Linetypes linetypes = icadApp.ActiveDocument.Linetypes;
             
@@ -671,12 +681,17 @@ namespace iutility
 
         /// <summary>
         /// This offsets the lightweight polyline with the given handle and returns the handle of
-        /// the first resulting curve. It returns an empty string when the offset yields nothing. A
-        /// handle that is not an LWPolyline throws InvalidCastException.
+        /// the first resulting curve. It returns an empty string when no host is found or the offset
+        /// yields nothing. A handle that is not an LWPolyline throws InvalidCastException.
         /// </summary>
         public static string  vlaOffsetCurve(string handle,double offsetdistance)
         {
             IntelliCAD.Application icadObject = ConnectToComHost(Process.GetCurrentProcess().Id);
+            if (icadObject == null)
+            {
+                MessageBox.Show("Flera progeCAD är startade, välj den förs startade programmet");
+                return string.Empty;
+            }
 
             object obj = icadObject.ActiveDocument.HandleToObject(handle);
             var b = ((IntelliCAD.LWPolyline)obj).Offset(offsetdistance);
@@ -687,19 +702,24 @@ namespace iutility
 
         /// <summary>
         /// The handle and distance come from the host environment values EL_HANDLE_TO_OFFSET and
-        /// EL_OFFSET_DISTANCE, so those must be set before this runs. The distance is parsed with
-        /// the current culture, so "2.5" may fail where the decimal separator is a comma.
+        /// EL_OFFSET_DISTANCE, so those must be set before this runs. The distance may use '.' or ','
+        /// as its decimal separator, whatever the culture.
         /// </summary>
         public static void OffsetCurve()
         {
             IntelliCAD.Application icadObject = ConnectToComHost(Process.GetCurrentProcess().Id);
+            if (icadObject == null)
+            {
+                MessageBox.Show("Flera progeCAD är startade, välj den förs startade programmet");
+                return;
+            }
 
             StringBuilder getenv = new StringBuilder();
             Invokesds_getenv("EL_HANDLE_TO_OFFSET", getenv);
             StringBuilder offsetdist = new StringBuilder();
             Invokesds_getenv("EL_OFFSET_DISTANCE", offsetdist);
             object obj = icadObject.ActiveDocument.HandleToObject(getenv.ToString());
-            ((IntelliCAD.LWPolyline)obj).Offset(Convert.ToDouble(offsetdist.ToString()));
+            ((IntelliCAD.LWPolyline)obj).Offset(GblVal.ConvertToDouble(offsetdist.ToString()));
         }
 
 
@@ -710,13 +730,18 @@ namespace iutility
         public static void OffsetCurveNegate()
         {
             IntelliCAD.Application icadObject = ConnectToComHost(Process.GetCurrentProcess().Id);
+            if (icadObject == null)
+            {
+                MessageBox.Show("Flera progeCAD är startade, välj den förs startade programmet");
+                return;
+            }
 
             StringBuilder getenv = new StringBuilder();
             Invokesds_getenv("EL_HANDLE_TO_OFFSET", getenv);
             StringBuilder offsetdist = new StringBuilder();
             Invokesds_getenv("EL_OFFSET_DISTANCE", offsetdist);
             object obj = icadObject.ActiveDocument.HandleToObject(getenv.ToString());
-            ((IntelliCAD.LWPolyline)obj).Offset(-1*Convert.ToDouble(offsetdist.ToString()));
+            ((IntelliCAD.LWPolyline)obj).Offset(-1*GblVal.ConvertToDouble(offsetdist.ToString()));
         }
 
         /// <summary>
