@@ -44,6 +44,8 @@ namespace caddirektelui.Tests
             PluginHost.Run("SETVAR USERS5 2");
             string cancelled = PluginHost.Run("LINE 0,0 3,0 3,4 CANCEL");
             string next = PluginHost.Run("LINE 0,0 1,0");
+            PluginHost.Run("SETVAR USERS5 abc");
+            string text = PluginHost.Run("LINE 0,0 1,0");
 
             Assert.Equal("", off.Trim());
             Assert.Equal("", empty.Trim());
@@ -51,6 +53,7 @@ namespace caddirektelui.Tests
             Assert.Matches(Tag("CABLE_LENGTH:3.00"), cancelled);
             Assert.Matches(Tag("CABLE_LENGTH:4.00"), cancelled);
             Assert.Equal("", next.Trim());
+            Assert.Equal("", text.Trim());
         }
 
         [Fact]

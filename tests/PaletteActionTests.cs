@@ -292,7 +292,7 @@ namespace caddirektelui.Tests
             PluginHost.Run("(addLadderSize \"300x60:Center:2D:Kabelstege\" \"250.5x60x80:Höger:3D:Överkant:Ny\")");
             PluginHost.Run("(addpipeSize \"50:Rör 50\")");
             PluginHost.Run("(addBoxSize \"300x100x60:Överkant:Armatur\")");
-            PluginHost.Run("(addCylSizef \"150x300:Centrum:Hål\")");
+            PluginHost.Run("(addCylSizef \"150x300:Centrum:El\\\\Hål\")");
             List<string> shown = new List<string>();
 
             Select(ladder, "listSizes", 0);
@@ -325,7 +325,7 @@ namespace caddirektelui.Tests
             Assert.Contains("Command: (c:EL_Stege_Hoger_arg \"3D\" 250.5 60 80 \"Överkant\" \"Ny\")\n", ladder3d);
             Assert.Contains("Command: (c:c3dpipearg  50 \"Rör 50\")\n", pipeCall);
             Assert.Contains("Command: (c:c3dboxarg  300 100 60 \"Överkant\" \"Armatur\")\n", box);
-            Assert.Contains("Command: (c:c3dcylinderargf  150 300 \"Centrum\" \"Hål\")\n", cylinder);
+            Assert.Contains("Command: (c:c3dcylinderargf  150 300 \"Centrum\" \"El\\\\Hål\")\n", cylinder);
             Assert.Equal(new[] { "Välj detalj att utföra" }, shown);
         }
 
@@ -412,6 +412,10 @@ namespace caddirektelui.Tests
             Assert.Equal(new[] { "50:Rör", "50:Rör" }, Stored(() => GblVal.listsizespipe3d));
             Assert.True(PluginHost.OnUi(() => List(ladder, "listSizes").Visible && !List(ladder, "listSizesC3DR").Visible));
             Assert.Equal(new[] { "Vill du ersätta befintlig storlek", "Import utförd", "Vill du ersätta befintlig storlek", "Import utförd", "Ej giltigt filformat " + other }, shown);
+            PluginHost.Choose(ladder, "radioButton3D");
+            PluginHost.Answer(File(path), Message(shown, DialogResult.Yes), Message(shown));
+            Menu(ladder, "listSizes", "importToolStripMenuItem");
+            Assert.True(PluginHost.OnUi(() => List(ladder, "listSizes").Visible && !List(ladder, "listSizesC3DR").Visible));
         }
 
         [Fact]

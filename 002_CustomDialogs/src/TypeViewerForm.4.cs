@@ -51,8 +51,8 @@ namespace CustomDialogs
                             this.AddItemsLv(GblVal.listsizesranna2d.Select(v => v.ItemString).ToList());
                         }
                     }
-                    this.LoadItems();
                 }
+                this.LoadItems();
 
                 ladderModeGroup.Visible = true;
                 LadderGroupBox.Visible = true;
@@ -156,11 +156,11 @@ namespace CustomDialogs
                 
                     Systeminstallningen SysInst = new Systeminstallningen();
                     DialogResult quest = SysInst.ShowDialog();
+                    SysInst.Dispose();
                     // Only a No answer aborts. Any other result of the dialog goes on with the
                     // deletion.
                     if (quest == DialogResult.No)
                     {
-                        SysInst.Close();
                         return;
                     }
                       
@@ -234,9 +234,9 @@ namespace CustomDialogs
                 {
                     Systeminstallningen SysInst = new Systeminstallningen();
                     DialogResult quest = SysInst.ShowDialog();
+                    SysInst.Dispose();
                     if (quest == DialogResult.No)
                     {
-                        SysInst.Close();
                         return;
                     }
 
@@ -278,9 +278,9 @@ namespace CustomDialogs
                 // which one to edit.
                 Systeminstallningen SysInst = new Systeminstallningen();
                 DialogResult quest = SysInst.ShowDialog();
+                SysInst.Dispose();
                 if (quest == DialogResult.No)
                 {
-                    SysInst.Close();
                     return;
                 }
                 if (listComponents.SelectedIndex == 2)
@@ -550,14 +550,14 @@ namespace CustomDialogs
         }
 
         /// <summary>
-        /// This wraps the value for a double-quoted Lisp string by prefixing each quote with a
-        /// backslash. Null is returned unchanged.
+        /// This wraps the value for a double-quoted Lisp string by prefixing each backslash and
+        /// each quote with a backslash. Null is returned unchanged.
         /// </summary>
         private static string EscapeLispString(string value)
         {
             if (value == null)
                 return value;
-            return value.Replace("\"", "\\\"");
+            return value.Replace("\\", "\\\\").Replace("\"", "\\\"");
         }
 
        private void pictureBox2D_Click(object sender, EventArgs e)

@@ -154,6 +154,7 @@ namespace CustomDialogs
             // OK before acting on the list. The controls are still readable because ShowDialog
             // does not dispose the form.
             checklist = settingName.CheckedItems.Cast<string>().ToList();
+            inputBox.Dispose();
             return dialogRes;
 
         }

@@ -222,8 +222,11 @@ namespace DalroBex
                         {
                             registryKey3.SetValue("AllowDocking", 1);
                         }
+                        registryKey3.Close();
                     }
+                    registryKey2.Close();
                 }
+                registryKey.Close();
             }
             catch (System.Exception)
             {
@@ -618,19 +621,18 @@ namespace DalroBex
             // ed is refreshed on every append, so error messages go to the editor of the active
             // document.
             ed = Bricscad.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Editor;
-            // USERS5 acts as an on/off switch for collecting new lines: an empty value or 0 means
-            // appended objects are ignored; any other number turns collection on until the next
-            // LINE or PLINE command ends or is cancelled.
+            // USERS5 acts as an on/off switch for collecting new lines: an empty value, 0 or text
+            // that is not a whole number in the short range means appended objects are ignored;
+            // any other number turns collection on until the next LINE or PLINE command ends or is
+            // cancelled.
             string tval = Convert.ToString(Bricscad.ApplicationServices.Application.GetSystemVariable("USERS5"));
             if (string.IsNullOrEmpty(tval) || tval == null)
             {
             }
             else
             {
-                // Convert.ToInt16 throws on text that is not a whole number in the short range,
-                // for example "abc" or "40000"; the try block starts only below this line.
-                short cnt = Convert.ToInt16(tval);
-                if (cnt == 0)
+                short cnt;
+                if (!short.TryParse(tval, out cnt) || cnt == 0)
                     return;
                 try
                 {
