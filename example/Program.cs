@@ -43,40 +43,40 @@ namespace Example
             string settings = Path.Combine(Path.GetTempPath(), "example.properties");
             File.WriteAllText(settings, "# settings\nLOG_PATH=/tmp/el.log\nLOG_MAX=12\n");
             Properties.Load(settings);
-            Console.WriteLine("L1  Properties: LOG_PATH=" + Properties.Get("LOG_PATH") + " LOG_MAX=" + Properties.GetInt("LOG_MAX"));
-            Console.WriteLine("L2  GetACRegistryKey: " + DLLWraper.GetACRegistryKey());
+            Console.WriteLine("Properties: LOG_PATH=" + Properties.Get("LOG_PATH") + " LOG_MAX=" + Properties.GetInt("LOG_MAX"));
+            Console.WriteLine("GetACRegistryKey: " + DLLWraper.GetACRegistryKey());
 
             StringBuilder value = new StringBuilder(64);
             DLLWraper.Invokesds_setenv("EL_OFFSET_DISTANCE", "2.5");
             DLLWraper.Invokesds_getenv("EL_OFFSET_DISTANCE", value);
-            Console.Write("L3  sds_getenv EL_OFFSET_DISTANCE=" + value);
+            Console.Write("sds_getenv EL_OFFSET_DISTANCE=" + value);
             DLLWraper.InvokeacedSetEnv("EL_LAYER", "EL-KRAFT");
             DLLWraper.InvokeacedGetEnv("EL_LAYER", value.Clear());
             Console.WriteLine(", acedGetEnv EL_LAYER=" + value);
 
             DLLWraper.InvokeacedSetVar("USERR1", 12.5);
             DLLWraper.InvokeacedGetVar("USERR1", value.Clear());
-            Console.Write("L4  acedGetVar USERR1=" + value);
+            Console.Write("acedGetVar USERR1=" + value);
             DLLWraper.Invokesds_SetVar("USERR2", 0.75);
             DLLWraper.Invokesds_GetVar("USERR2", value.Clear());
             Console.WriteLine(", sds_GetVar USERR2=" + value);
 
-            Console.WriteLine("L5  post commands:");
+            Console.WriteLine("post commands:");
             DLLWraper.InvokeacedPostCommand("(c:el_stege_center)");
             DLLWraper.InvokesdsPostCommand2("(c:el_ranna_center)");
             DLLWraper.InvokesdsPostCommand();
 
             DLLWraper.Invokeads_SetTextStyle("Isocp", value.Clear());
-            Console.Write("L6  ads_SetTextStyle: " + value);
+            Console.Write("ads_SetTextStyle: " + value);
             DLLWraper.Invokesds_SetTextStyle("Arial", value.Clear());
             Console.WriteLine(", sds_SetTextStyle: " + value);
 
-            Console.WriteLine("L7  GetTextStyleList:");
+            Console.WriteLine("GetTextStyleList:");
             Console.WriteLine("    " + string.Join(", ", DLLWraper.GetTextStyleList()));
-            Console.WriteLine("L8  GetLineTypeList:");
+            Console.WriteLine("GetLineTypeList:");
             Console.WriteLine("    " + string.Join(", ", DLLWraper.GetLineTypeList()));
 
-            Console.WriteLine("L9  AddSupportPath:");
+            Console.WriteLine("AddSupportPath:");
             Console.WriteLine("    " + DLLWraper.AddSupportPath());
             Console.WriteLine("    again: " + DLLWraper.AddSupportPath() + ", BlockFilePath=" + host.Preferences.Files.BlockFilePath);
             Console.WriteLine("    getSupportPath: " + DLLWraper.getSupportPath());
@@ -86,17 +86,17 @@ namespace Example
             map.SetStrParam("CABLE_LENGTH", "12.35");
             DLLWraper.SetLTCXData(map);
             ((IntelliCAD.XRecord)host.ActiveDocument.Dictionaries.Item("CADdirektEL").Item("LTC")).GetXRecordData(out object codes, out object values);
-            Console.WriteLine("L10 SetLTCXData: LTC = " + string.Join(", ", ((short[])codes).Zip((object[])values, (c, v) => c + ":" + v)));
+            Console.WriteLine("SetLTCXData: LTC = " + string.Join(", ", ((short[])codes).Zip((object[])values, (c, v) => c + ":" + v)));
 
             string copy = DLLWraper.vlaOffsetCurve(cable.Handle, 2);
-            Console.WriteLine("L11 vlaOffsetCurve " + cable.Handle + " by 2: " + copy + " " + Points(host, copy));
+            Console.WriteLine("vlaOffsetCurve " + cable.Handle + " by 2: " + copy + " " + Points(host, copy));
             DLLWraper.Invokesds_setenv("EL_HANDLE_TO_OFFSET", cable.Handle);
             DLLWraper.OffsetCurve();
             DLLWraper.OffsetCurveNegate();
             int next = Convert.ToInt32(copy, 16) + 1;
             Console.WriteLine("    OffsetCurve, OffsetCurveNegate by 2.5: " + Points(host, next.ToString("X")) + " " + Points(host, (next + 1).ToString("X")));
 
-            Console.WriteLine("L12 getLTWList: " + string.Join(" ", DLLWraper.getLTWList()));
+            Console.WriteLine("getLTWList: " + string.Join(" ", DLLWraper.getLTWList()));
         }
 
         private static string Points(IntelliCAD.Application host, string handle)

@@ -183,7 +183,7 @@ namespace caddirektelui.Tests
                 example.WaitForExit();
 
                 Assert.Equal(0, example.ExitCode);
-                Assert.Contains("L5  post commands:\nacedPostCommand: (c:el_stege_center)\nVVSPostCommand: (c:el_ranna_center)\nVVSSendCommand\n", printed);
+                Assert.Contains("post commands:\nacedPostCommand: (c:el_stege_center)\nVVSPostCommand: (c:el_ranna_center)\nVVSSendCommand\n", printed);
             }
         }
 
