@@ -43,9 +43,9 @@ namespace DalroBex
 
             // A new handler is attached on every call and is never removed, so calling this twice
             // echoes each point twice.
-            editor.PointMonitor += (sendr,evtargs) =>
+            editor.PointMonitor += (sender, e) =>
             {
-                Editor ed = sendr as Editor;
+                Editor ed = sender as Editor;
                 if (ed == null)
                     return;
                 // Points from the monitor are in world coordinates; the inverse UCS matrix
@@ -55,8 +55,8 @@ namespace DalroBex
                 // Bit 0x80 of the point history is the same snap flag that Ed_PointMonitor tests
                 // as SnapHistory; when it is set, the object snap point is reported instead of the
                 // raw cursor point.
-                var snapped = ((int)evtargs.Context.History & 128) > 0;
-                var pt = (snapped ? evtargs.Context.ObjectSnappedPoint : evtargs.Context.ComputedPoint).TransformBy(tr);
+                var snapped = ((int)e.Context.History & 128) > 0;
+                var pt = (snapped ? e.Context.ObjectSnappedPoint : e.Context.ComputedPoint).TransformBy(tr);
 
                 // Echo back to the command prompt
                 try
@@ -203,30 +203,28 @@ namespace DalroBex
         {
             try
             {
-                string text = DalroBex.Commands.GetACRegistryKey() + "\\Profiles";
-                RegistryKey currentUser = Registry.CurrentUser;
-                RegistryKey registryKey = currentUser.OpenSubKey(text, true);
-                string[] subKeyNames = registryKey.GetSubKeyNames();
-                for (int i = 0; i < subKeyNames.Length; i++)
+                string profilesPath = DalroBex.Commands.GetACRegistryKey() + "\\Profiles";
+                RegistryKey profiles = Registry.CurrentUser.OpenSubKey(profilesPath, true);
+                string[] profileNames = profiles.GetSubKeyNames();
+                for (int i = 0; i < profileNames.Length; i++)
                 {
-                    string keyName = subKeyNames[i];
-                    RegistryKey registryKey2 = registryKey.OpenSubKey(keyName + "\\ControlBars", true);
-                    string[] subKeyNames2 = registryKey2.GetSubKeyNames();
-                    for (int j = 0; j < subKeyNames2.Length; j++)
+                    string profileName = profileNames[i];
+                    RegistryKey controlBars = profiles.OpenSubKey(profileName + "\\ControlBars", true);
+                    string[] controlBarNames = controlBars.GetSubKeyNames();
+                    for (int j = 0; j < controlBarNames.Length; j++)
                     {
-                        string keyName2 = subKeyNames2[j];
-                        RegistryKey registryKey3 = registryKey2.OpenSubKey(keyName2, true);
-                        string text2 = (string)registryKey3.GetValue("Name");
-                        bool flag = text2.ToLower().Contains("ixdero");
-                        if (flag)
+                        string controlBarName = controlBarNames[j];
+                        RegistryKey controlBar = controlBars.OpenSubKey(controlBarName, true);
+                        string name = (string)controlBar.GetValue("Name");
+                        if (name.ToLower().Contains("ixdero"))
                         {
-                            registryKey3.SetValue("AllowDocking", 1);
+                            controlBar.SetValue("AllowDocking", 1);
                         }
-                        registryKey3.Close();
+                        controlBar.Close();
                     }
-                    registryKey2.Close();
+                    controlBars.Close();
                 }
-                registryKey.Close();
+                profiles.Close();
             }
             catch (System.Exception)
             {
@@ -240,13 +238,12 @@ namespace DalroBex
         /// </summary>
         [Teigha.Runtime.LispFunction("addLadderSize")]
 
-        public void ViewType(Teigha.DatabaseServices.ResultBuffer rbfArgs)
+        public void AddLadderSize(Teigha.DatabaseServices.ResultBuffer rbfArgs)
         {
 
 
             List<string> elements = new List<string>();
             Teigha.DatabaseServices.TypedValue[] tvs = rbfArgs.AsArray();
-            string tval = string.Empty;
             foreach (Teigha.DatabaseServices.TypedValue tv in tvs)
             {
                 if (tv.TypeCode == (short)Teigha.DatabaseServices.LispDataType.ListBegin)
@@ -255,8 +252,7 @@ namespace DalroBex
                     continue;
                 if (tv.TypeCode == (short)Teigha.DatabaseServices.LispDataType.Text)
                 {
-                    tval = (string)tv.Value;
-                    elements.Add(tval);
+                    elements.Add((string)tv.Value);
                 }
             }
             // If the palette does not exist yet, ViewType(false) creates it hidden, so sizes can
@@ -271,13 +267,12 @@ namespace DalroBex
 
         [Teigha.Runtime.LispFunction("addLadderSizeRanna")]
 
-        public void ViewTypeRanna(Teigha.DatabaseServices.ResultBuffer rbfArgs)
+        public void AddLadderSizeRanna(Teigha.DatabaseServices.ResultBuffer rbfArgs)
         {
 
 
             List<string> elements = new List<string>();
             Teigha.DatabaseServices.TypedValue[] tvs = rbfArgs.AsArray();
-            string tval = string.Empty;
             foreach (Teigha.DatabaseServices.TypedValue tv in tvs)
             {
                 if (tv.TypeCode == (short)Teigha.DatabaseServices.LispDataType.ListBegin)
@@ -286,8 +281,7 @@ namespace DalroBex
                     continue;
                 if (tv.TypeCode == (short)Teigha.DatabaseServices.LispDataType.Text)
                 {
-                    tval = (string)tv.Value;
-                    elements.Add(tval);
+                    elements.Add((string)tv.Value);
                 }
             }
             if (GblVal.RannaPalette == null)
@@ -302,13 +296,12 @@ namespace DalroBex
 
         [Teigha.Runtime.LispFunction("addBoxSize")]
 
-        public void ViewTypeBox(Teigha.DatabaseServices.ResultBuffer rbfArgs)
+        public void AddBoxSize(Teigha.DatabaseServices.ResultBuffer rbfArgs)
         {
 
 
             List<string> elements = new List<string>();
             Teigha.DatabaseServices.TypedValue[] tvs = rbfArgs.AsArray();
-            string tval = string.Empty;
             foreach (Teigha.DatabaseServices.TypedValue tv in tvs)
             {
                 if (tv.TypeCode == (short)Teigha.DatabaseServices.LispDataType.ListBegin)
@@ -317,8 +310,7 @@ namespace DalroBex
                     continue;
                 if (tv.TypeCode == (short)Teigha.DatabaseServices.LispDataType.Text)
                 {
-                    tval = (string)tv.Value;
-                    elements.Add(tval);
+                    elements.Add((string)tv.Value);
                 }
             }
             if (GblVal.ElcomponentsPalette == null)
@@ -333,13 +325,12 @@ namespace DalroBex
         }
         [Teigha.Runtime.LispFunction("addCylSize")]
 
-        public void ViewTypeCyl(Teigha.DatabaseServices.ResultBuffer rbfArgs)
+        public void AddCylSize(Teigha.DatabaseServices.ResultBuffer rbfArgs)
         {
 
 
             List<string> elements = new List<string>();
             Teigha.DatabaseServices.TypedValue[] tvs = rbfArgs.AsArray();
-            string tval = string.Empty;
             foreach (Teigha.DatabaseServices.TypedValue tv in tvs)
             {
                 if (tv.TypeCode == (short)Teigha.DatabaseServices.LispDataType.ListBegin)
@@ -348,8 +339,7 @@ namespace DalroBex
                     continue;
                 if (tv.TypeCode == (short)Teigha.DatabaseServices.LispDataType.Text)
                 {
-                    tval = (string)tv.Value;
-                    elements.Add(tval);
+                    elements.Add((string)tv.Value);
                 }
             }
             if (GblVal.ElcomponentsPalette == null)
@@ -363,13 +353,12 @@ namespace DalroBex
 
         [Teigha.Runtime.LispFunction("addBoxSizef")]
 
-        public void ViewTypeBoxf(Teigha.DatabaseServices.ResultBuffer rbfArgs)
+        public void AddBoxSizef(Teigha.DatabaseServices.ResultBuffer rbfArgs)
         {
 
 
             List<string> elements = new List<string>();
             Teigha.DatabaseServices.TypedValue[] tvs = rbfArgs.AsArray();
-            string tval = string.Empty;
             foreach (Teigha.DatabaseServices.TypedValue tv in tvs)
             {
                 if (tv.TypeCode == (short)Teigha.DatabaseServices.LispDataType.ListBegin)
@@ -378,8 +367,7 @@ namespace DalroBex
                     continue;
                 if (tv.TypeCode == (short)Teigha.DatabaseServices.LispDataType.Text)
                 {
-                    tval = (string)tv.Value;
-                    elements.Add(tval);
+                    elements.Add((string)tv.Value);
                 }
             }
             if (GblVal.ElcomponentsPalette == null)
@@ -393,13 +381,12 @@ namespace DalroBex
 
         [Teigha.Runtime.LispFunction("addCylSizef")]
 
-        public void ViewTypeCylf(Teigha.DatabaseServices.ResultBuffer rbfArgs)
+        public void AddCylSizef(Teigha.DatabaseServices.ResultBuffer rbfArgs)
         {
 
 
             List<string> elements = new List<string>();
             Teigha.DatabaseServices.TypedValue[] tvs = rbfArgs.AsArray();
-            string tval = string.Empty;
             foreach (Teigha.DatabaseServices.TypedValue tv in tvs)
             {
                 if (tv.TypeCode == (short)Teigha.DatabaseServices.LispDataType.ListBegin)
@@ -408,8 +395,7 @@ namespace DalroBex
                     continue;
                 if (tv.TypeCode == (short)Teigha.DatabaseServices.LispDataType.Text)
                 {
-                    tval = (string)tv.Value;
-                    elements.Add(tval);
+                    elements.Add((string)tv.Value);
                 }
             }
             if (GblVal.ElcomponentsPalette == null)
@@ -423,13 +409,12 @@ namespace DalroBex
 
         [Teigha.Runtime.LispFunction("addpipeSize")]
 
-        public void ViewTypePipe(Teigha.DatabaseServices.ResultBuffer rbfArgs)
+        public void AddPipeSize(Teigha.DatabaseServices.ResultBuffer rbfArgs)
         {
 
 
             List<string> elements = new List<string>();
             Teigha.DatabaseServices.TypedValue[] tvs = rbfArgs.AsArray();
-            string tval = string.Empty;
             foreach (Teigha.DatabaseServices.TypedValue tv in tvs)
             {
                 if (tv.TypeCode == (short)Teigha.DatabaseServices.LispDataType.ListBegin)
@@ -438,8 +423,7 @@ namespace DalroBex
                     continue;
                 if (tv.TypeCode == (short)Teigha.DatabaseServices.LispDataType.Text)
                 {
-                    tval = (string)tv.Value;
-                    elements.Add(tval);
+                    elements.Add((string)tv.Value);
                 }
             }
             if (GblVal.PipePalette == null)
@@ -604,7 +588,7 @@ namespace DalroBex
         /// ed is switched to the new document's editor, so Terminate unhooks the point monitor only
         /// from the editor stored last.
         /// </summary>
-        private void DocumentManager_DocumentCreated(object sendfer, DocumentCollectionEventArgs e)
+        private void DocumentManager_DocumentCreated(object sender, DocumentCollectionEventArgs e)
         {
             e.Document.LispWillStart += MdiActiveDocument_LispWillStart;
             ed = e.Document.Editor;
@@ -636,7 +620,6 @@ namespace DalroBex
                     return;
                 try
                 {
-                    Teigha.DatabaseServices.Line line = e.DBObject as Teigha.DatabaseServices.Line;
                     if (e.DBObject as Teigha.DatabaseServices.Line != null || e.DBObject as Teigha.DatabaseServices.Polyline != null)
                     {
                         if (ht == null)
@@ -700,70 +683,69 @@ namespace DalroBex
                         using (Teigha.DatabaseServices.Transaction trans = db.TransactionManager.StartTransaction())
                         {
                             Teigha.DatabaseServices.Entity entroot = null;
-                            string[] arr = new string[3];
+                            string[] tags = new string[3];
                             if (item.Value as Teigha.DatabaseServices.Line != null)
                             {
                                 entroot = (item.Value as Teigha.DatabaseServices.Line);
-                                Teigha.DatabaseServices.Entity ent3D = null;
+                                Teigha.DatabaseServices.Entity entity = null;
                                 try
                                 {
                                     // The entity is reopened inside this transaction so that Layer
                                     // and Length are read after the command has finished; if the
                                     // object can no longer be opened, the entity is skipped and no
                                     // tags are written for it.
-                                    ent3D = trans.GetObject((Teigha.DatabaseServices.ObjectId)item.Key, Teigha.DatabaseServices.OpenMode.ForRead) as Teigha.DatabaseServices.Entity;
+                                    entity = trans.GetObject((Teigha.DatabaseServices.ObjectId)item.Key, Teigha.DatabaseServices.OpenMode.ForRead) as Teigha.DatabaseServices.Entity;
                                 }
                                 catch (System.Exception ex)
                                 {
                                     continue;
                                 }
-                                arr[0] = "SYSTEM:" + ent3D.Layer;
+                                tags[0] = "SYSTEM:" + entity.Layer;
                                 // Length is formatted with two decimals using the current culture,
                                 // so a 12.345 unit line gives "CABLE_LENGTH:12.35", or "12,35"
                                 // under a culture that uses a comma separator.
-                                arr[1] = "CABLE_LENGTH:" + string.Format("{0:0.00}", (ent3D as Teigha.DatabaseServices.Line).Length);
-                                arr[2] = "EXTENDED_CABLE_LENGTH:0";
+                                tags[1] = "CABLE_LENGTH:" + string.Format("{0:0.00}", (entity as Teigha.DatabaseServices.Line).Length);
+                                tags[2] = "EXTENDED_CABLE_LENGTH:0";
                             }
                             else if (item.Value as Teigha.DatabaseServices.Polyline != null)
                             {
                                 entroot = (item.Value as Teigha.DatabaseServices.Polyline);
-                                Teigha.DatabaseServices.Entity ent3D = null;
+                                Teigha.DatabaseServices.Entity entity = null;
                                 try
                                 {
-                                    ent3D = trans.GetObject((Teigha.DatabaseServices.ObjectId)item.Key, Teigha.DatabaseServices.OpenMode.ForRead) as Teigha.DatabaseServices.Entity;
+                                    entity = trans.GetObject((Teigha.DatabaseServices.ObjectId)item.Key, Teigha.DatabaseServices.OpenMode.ForRead) as Teigha.DatabaseServices.Entity;
                                 }
                                 catch (System.Exception ex)
                                 {
                                     continue;
                                 }
-                                arr[0] = "SYSTEM:" + ent3D.Layer;
-                                arr[1] = "CABLE_LENGTH:" + string.Format("{0:0.00}", (ent3D as Teigha.DatabaseServices.Polyline).Length);
-                                arr[2] = "EXTENDED_CABLE_LENGTH:0";
+                                tags[0] = "SYSTEM:" + entity.Layer;
+                                tags[1] = "CABLE_LENGTH:" + string.Format("{0:0.00}", (entity as Teigha.DatabaseServices.Polyline).Length);
+                                tags[2] = "EXTENDED_CABLE_LENGTH:0";
                             }
                             Teigha.DatabaseServices.ResultBuffer resultBuffer = new Teigha.DatabaseServices.ResultBuffer();
-                            // Each call passes the LISP function name first, then the entity (5006
-                            // marks an entity name and 5005 a string in a LISP result buffer), the
+                            // Each call passes the LISP function name first, then the entity, the
                             // application name "ELCable", and one "KEY:value" pair. The helper is
-                            // called three times, once for each pair in arr.
-                            resultBuffer.Add(new Teigha.DatabaseServices.TypedValue(5005, "c:xdata_call_from_csharp"));
-                            resultBuffer.Add(new Teigha.DatabaseServices.TypedValue(5006, entroot.ObjectId));
-                            resultBuffer.Add(new Teigha.DatabaseServices.TypedValue(5005, "ELCable"));
-                            resultBuffer.Add(new Teigha.DatabaseServices.TypedValue(5005, arr[0]));
-                            Teigha.DatabaseServices.ResultBuffer resb = Bricscad.Global.Editor.Invoke(resultBuffer);
+                            // called three times, once for each pair in tags.
+                            resultBuffer.Add(new Teigha.DatabaseServices.TypedValue((int)Teigha.DatabaseServices.LispDataType.Text, "c:xdata_call_from_csharp"));
+                            resultBuffer.Add(new Teigha.DatabaseServices.TypedValue((int)Teigha.DatabaseServices.LispDataType.ObjectId, entroot.ObjectId));
+                            resultBuffer.Add(new Teigha.DatabaseServices.TypedValue((int)Teigha.DatabaseServices.LispDataType.Text, "ELCable"));
+                            resultBuffer.Add(new Teigha.DatabaseServices.TypedValue((int)Teigha.DatabaseServices.LispDataType.Text, tags[0]));
+                            Bricscad.Global.Editor.Invoke(resultBuffer);
 
                             resultBuffer = new Teigha.DatabaseServices.ResultBuffer();
-                            resultBuffer.Add(new Teigha.DatabaseServices.TypedValue(5005, "c:xdata_call_from_csharp"));
-                            resultBuffer.Add(new Teigha.DatabaseServices.TypedValue(5006, entroot.ObjectId));
-                            resultBuffer.Add(new Teigha.DatabaseServices.TypedValue(5005, "ELCable"));
-                            resultBuffer.Add(new Teigha.DatabaseServices.TypedValue(5005, arr[1]));
-                            resb = Bricscad.Global.Editor.Invoke(resultBuffer);
+                            resultBuffer.Add(new Teigha.DatabaseServices.TypedValue((int)Teigha.DatabaseServices.LispDataType.Text, "c:xdata_call_from_csharp"));
+                            resultBuffer.Add(new Teigha.DatabaseServices.TypedValue((int)Teigha.DatabaseServices.LispDataType.ObjectId, entroot.ObjectId));
+                            resultBuffer.Add(new Teigha.DatabaseServices.TypedValue((int)Teigha.DatabaseServices.LispDataType.Text, "ELCable"));
+                            resultBuffer.Add(new Teigha.DatabaseServices.TypedValue((int)Teigha.DatabaseServices.LispDataType.Text, tags[1]));
+                            Bricscad.Global.Editor.Invoke(resultBuffer);
 
                             resultBuffer = new Teigha.DatabaseServices.ResultBuffer();
-                            resultBuffer.Add(new Teigha.DatabaseServices.TypedValue(5005, "c:xdata_call_from_csharp"));
-                            resultBuffer.Add(new Teigha.DatabaseServices.TypedValue(5006, entroot.ObjectId));
-                            resultBuffer.Add(new Teigha.DatabaseServices.TypedValue(5005, "ELCable"));
-                            resultBuffer.Add(new Teigha.DatabaseServices.TypedValue(5005, arr[2]));
-                            resb = Bricscad.Global.Editor.Invoke(resultBuffer);
+                            resultBuffer.Add(new Teigha.DatabaseServices.TypedValue((int)Teigha.DatabaseServices.LispDataType.Text, "c:xdata_call_from_csharp"));
+                            resultBuffer.Add(new Teigha.DatabaseServices.TypedValue((int)Teigha.DatabaseServices.LispDataType.ObjectId, entroot.ObjectId));
+                            resultBuffer.Add(new Teigha.DatabaseServices.TypedValue((int)Teigha.DatabaseServices.LispDataType.Text, "ELCable"));
+                            resultBuffer.Add(new Teigha.DatabaseServices.TypedValue((int)Teigha.DatabaseServices.LispDataType.Text, tags[2]));
+                            Bricscad.Global.Editor.Invoke(resultBuffer);
                             trans.Commit();
                         }
                     }
