@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 using System.Security;
 using System.Text;
 using System.Windows.Forms;
-using iutility;
 using Microsoft.VisualBasic;
 using System.Diagnostics;
 
@@ -126,21 +125,21 @@ namespace iutility
         private static extern void sds_SetTextStylex64(string sym, StringBuilder var);
 
 
-        public static void InvokeacedPostCommand(string p)
+        public static void InvokeacedPostCommand(string command)
         {
             if (GblVal.Is64BitOperatingSystem)
             {
                 if (GblVal.acadexe == "2012")
-                    acedPostCommand2012x64(p);
+                    acedPostCommand2012x64(command);
                 else
-                    acedPostCommand2013x64(p);
+                    acedPostCommand2013x64(command);
             }
             else
             {
                 if (GblVal.acadexe == "2012")
-                    acedPostCommand2012(p);
+                    acedPostCommand2012(command);
                 else
-                    acedPostCommand2013(p);
+                    acedPostCommand2013(command);
             }
         }
 
@@ -178,38 +177,38 @@ namespace iutility
                 acedGetEnv2013(cenvariable, sb);
         }
         
-        public static void InvokeacedGetVar(string p, StringBuilder sb)
+        public static void InvokeacedGetVar(string name, StringBuilder sb)
         {
             if (GblVal.Is64BitOperatingSystem)
             {
-                acedGetVarx64(p, sb);
+                acedGetVarx64(name, sb);
             }
             else {
-                acedGetVar(p, sb);
+                acedGetVar(name, sb);
             }
         }
-        public static void Invokesds_GetVar(string p, StringBuilder sb)
+        public static void Invokesds_GetVar(string name, StringBuilder sb)
         {
             if (GblVal.Is64BitOperatingSystem)
             {
-                sds_GetVarx64(p, sb);
+                sds_GetVarx64(name, sb);
             }
             else {
-                sds_GetVar(p, sb);
+                sds_GetVar(name, sb);
             }
         }
         /// <summary>
         /// The order matters: the "2012" check wins before the key file is read. The file is
         /// reopened for each Contains test, so one call can read it up to six times.
         /// </summary>
-        public static void Invokesds_getenv(string p, StringBuilder sbST)
+        public static void Invokesds_getenv(string name, StringBuilder sb)
         {
             if (GblVal.acadexe == "2012")
-                sds_getenv2012(p, sbST);
+                sds_getenv2012(name, sb);
             else if (GetACRegistryKey().ToLower().Contains("r17") || GetACRegistryKey().ToLower().Contains("r18") || GetACRegistryKey().ToLower().Contains("r19") || GetACRegistryKey().ToLower().Contains("r20") || GetACRegistryKey().ToLower().Contains("r21") || GetACRegistryKey().ToLower().Contains("r22"))
-                sds_getenv2017(p, sbST);
+                sds_getenv2017(name, sb);
             else
-                sds_getenv2013(p, sbST);
+                sds_getenv2013(name, sb);
             
         }
 
@@ -237,48 +236,48 @@ namespace iutility
                 sds_setenv2013(cenvariable, value);
             
         }
-        public static void InvokeacedSetVar(string p, double p_2)
+        public static void InvokeacedSetVar(string name, double value)
         {
             if (GblVal.Is64BitOperatingSystem)
             {
-                acedSetVarx64(p, p_2);
+                acedSetVarx64(name, value);
             }
             else
             {
-                acedSetVar(p, p_2);
+                acedSetVar(name, value);
             }
         }
-        public static void Invokesds_SetVar(string p, double p_2)
+        public static void Invokesds_SetVar(string name, double value)
         {
             if (GblVal.Is64BitOperatingSystem)
             {
-                sds_SetVarx64(p, p_2);
+                sds_SetVarx64(name, value);
             }
             else
             {
-                sds_SetVar(p, p_2);
+                sds_SetVar(name, value);
             }
         }
-        public static void Invokeads_SetTextStyle(string p, StringBuilder sb)
+        public static void Invokeads_SetTextStyle(string name, StringBuilder sb)
         {
             if (GblVal.Is64BitOperatingSystem)
             {
-                ads_SetTextStylex64(p, sb);
+                ads_SetTextStylex64(name, sb);
             }
             else
             {
-                ads_SetTextStyle(p, sb);
+                ads_SetTextStyle(name, sb);
             }
         }
-        public static void Invokesds_SetTextStyle(string p, StringBuilder sb)
+        public static void Invokesds_SetTextStyle(string name, StringBuilder sb)
         {
             if (GblVal.Is64BitOperatingSystem)
             {
-                sds_SetTextStylex64(p, sb);
+                sds_SetTextStylex64(name, sb);
             }
             else
             {
-                sds_SetTextStyle(p, sb);
+                sds_SetTextStyle(name, sb);
             }
         }
 
@@ -329,10 +328,10 @@ namespace iutility
                 return strList;
             }
             IntelliCAD.TextStyle ts = null;
-            IntelliCAD.TextStyles z = icadApp.ActiveDocument.TextStyles;
-            for (int i = 0; i < z.Count; i++)
+            IntelliCAD.TextStyles textStyles = icadApp.ActiveDocument.TextStyles;
+            for (int i = 0; i < textStyles.Count; i++)
             {
-                ts = z.Item(i);
+                ts = textStyles.Item(i);
                 // Styles with an empty or null name are skipped, so list positions do not match
                 // collection indexes.
                 if (ts.Name != null && ts.Name != string.Empty)
@@ -343,7 +342,7 @@ namespace iutility
            
             if (strList.Where(s => s.ToLower() == "arial").ToArray().Length == 0)
             {
-                ts = z.Add("Arial");
+                ts = textStyles.Add("Arial");
                 ts.FontFile = "arial.ttf";
                 // A height of 0 leaves the style without a fixed height, so the height is asked
                 // for or given at each text insertion.
@@ -354,7 +353,7 @@ namespace iutility
 
             if (strList.Where(s => s.ToLower() == "isocp").ToArray().Length == 0)
             {
-                ts = z.Add("Isocp");
+                ts = textStyles.Add("Isocp");
                 ts.FontFile = "isocp.shx";
                 ts.Height = 0;
                 strList.Add(ts.Name);
@@ -363,7 +362,7 @@ namespace iutility
 
             if (strList.Where(s => s.ToLower() == "isocp2").ToArray().Length == 0)
             {
-                ts = z.Add("Isocp2");
+                ts = textStyles.Add("Isocp2");
                 ts.FontFile = "isocp2.shx";
                 ts.Height = 0;
                 strList.Add(ts.Name);
@@ -376,12 +375,12 @@ namespace iutility
             try
             {
                 UnLoadCADdirektTELE(ts);
-                UnLoadCADdirektTELE(z);
+                UnLoadCADdirektTELE(textStyles);
                 UnLoadCADdirektTELE(icadApp);
             }
-            catch (Exception xxx)
+            catch (Exception exception)
             {
-                MessageBox.Show(xxx.Message + " " + xxx.StackTrace);
+                MessageBox.Show(exception.Message + " " + exception.StackTrace);
             }
             return strList;
 
@@ -419,9 +418,9 @@ namespace iutility
                 UnLoadCADdirektTELE(linetypes);
                 UnLoadCADdirektTELE(icadApp);
             }
-            catch (Exception xxx)
+            catch (Exception exception)
             {
-                MessageBox.Show(xxx.Message + " " + xxx.StackTrace);
+                MessageBox.Show(exception.Message + " " + exception.StackTrace);
             }
             return strList;
 
@@ -498,19 +497,19 @@ namespace iutility
                     return false;
                 }
 
-                bool b = AddSupportPath(icadObject);
+                bool added = AddSupportPath(icadObject);
                 
                 try
                 {
                     
                     UnLoadCADdirektTELE(icadObject);
                 }
-                catch (Exception xxx)
+                catch (Exception exception)
                 {
-                    MessageBox.Show(xxx.Message + " " + xxx.StackTrace);
+                    MessageBox.Show(exception.Message + " " + exception.StackTrace);
                 }
 
-                return b;
+                return added;
                 
             }
             catch (Exception exception)
@@ -624,21 +623,21 @@ namespace iutility
                         // Every value is written with group code 1, one pair per key, in the order
                         // GetKeys returns them. Keys themselves are not stored, so reading back
                         // depends on that same order. An empty map writes empty arrays.
-                        Int16 juliand = 1;
-                        Int16[] joulianCode = new Int16[] { };
-                        object[] testarr = new object[] { };
+                        Int16 groupCode = 1;
+                        Int16[] groupCodes = new Int16[] { };
+                        object[] values = new object[] { };
 
                         foreach (var key in data.GetKeys())
                         {
-                            Array.Resize(ref joulianCode, joulianCode.Length + 1);
-                            Array.Resize(ref testarr, testarr.Length + 1);
+                            Array.Resize(ref groupCodes, groupCodes.Length + 1);
+                            Array.Resize(ref values, values.Length + 1);
 
-                            joulianCode.SetValue((short)juliand, joulianCode.Length - 1);
-                            testarr.SetValue(data.GetStrParam(key), testarr.Length - 1);
+                            groupCodes.SetValue(groupCode, groupCodes.Length - 1);
+                            values.SetValue(data.GetStrParam(key), values.Length - 1);
                         }
                         // SetXRecordData replaces the whole record, so values from an earlier call
                         // do not remain.
-                        trans_xrec.SetXRecordData(joulianCode, testarr);
+                        trans_xrec.SetXRecordData(groupCodes, values);
                     }
                 }
             }
@@ -694,9 +693,9 @@ namespace iutility
             }
 
             object obj = icadObject.ActiveDocument.HandleToObject(handle);
-            var b = ((IntelliCAD.LWPolyline)obj).Offset(offsetdistance);
-            if (b.Count == 0) return string.Empty;
-            IntelliCAD.LWPolyline lw = (IntelliCAD.LWPolyline)b.Item(0);
+            var offsetCurves = ((IntelliCAD.LWPolyline)obj).Offset(offsetdistance);
+            if (offsetCurves.Count == 0) return string.Empty;
+            IntelliCAD.LWPolyline lw = (IntelliCAD.LWPolyline)offsetCurves.Item(0);
             return lw.Handle;
         }
 
@@ -714,11 +713,11 @@ namespace iutility
                 return;
             }
 
-            StringBuilder getenv = new StringBuilder();
-            Invokesds_getenv("EL_HANDLE_TO_OFFSET", getenv);
+            StringBuilder handle = new StringBuilder();
+            Invokesds_getenv("EL_HANDLE_TO_OFFSET", handle);
             StringBuilder offsetdist = new StringBuilder();
             Invokesds_getenv("EL_OFFSET_DISTANCE", offsetdist);
-            object obj = icadObject.ActiveDocument.HandleToObject(getenv.ToString());
+            object obj = icadObject.ActiveDocument.HandleToObject(handle.ToString());
             ((IntelliCAD.LWPolyline)obj).Offset(GblVal.ConvertToDouble(offsetdist.ToString()));
         }
 
@@ -736,11 +735,11 @@ namespace iutility
                 return;
             }
 
-            StringBuilder getenv = new StringBuilder();
-            Invokesds_getenv("EL_HANDLE_TO_OFFSET", getenv);
+            StringBuilder handle = new StringBuilder();
+            Invokesds_getenv("EL_HANDLE_TO_OFFSET", handle);
             StringBuilder offsetdist = new StringBuilder();
             Invokesds_getenv("EL_OFFSET_DISTANCE", offsetdist);
-            object obj = icadObject.ActiveDocument.HandleToObject(getenv.ToString());
+            object obj = icadObject.ActiveDocument.HandleToObject(handle.ToString());
             ((IntelliCAD.LWPolyline)obj).Offset(-1*GblVal.ConvertToDouble(offsetdist.ToString()));
         }
 
@@ -751,8 +750,8 @@ namespace iutility
         /// </summary>
         public static string[] getLTWList()
         {
-            string[] a = {"0.5","0.75","1","1.25","1.5","2","3","4","5","7"};
-            return a.OrderBy(x => GblVal.ConvertToDouble(x)).ToArray();
+            string[] widths = {"0.5","0.75","1","1.25","1.5","2","3","4","5","7"};
+            return widths.OrderBy(x => GblVal.ConvertToDouble(x)).ToArray();
         }
     }
 }
