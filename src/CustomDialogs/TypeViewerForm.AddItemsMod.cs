@@ -26,31 +26,31 @@ namespace CustomDialogs
                 // Field 2 is the draw mode and decides where the entry goes. Only "2d" (any case)
                 // selects the 2D list. Every other value, including a missing or misspelled one,
                 // is handled as 3D and needs the five-field layout.
-                string sizes = lstsizes[ii].Split(':')[2].ToString();
-                List<ComponentItem> dtmat2d = null;
-                List<ComponentItem> dtmat3d = null;
+                string mode = lstsizes[ii].Split(':')[2];
+                List<ComponentItem> list2d = null;
+                List<ComponentItem> list3d = null;
 
                 if (type.ToLower() == "stege")
                 {
-                    dtmat2d = GblVal.listsizes2d;
+                    list2d = GblVal.listsizes2d;
                 }
 
                 else if (type.ToLower() == "ränna")
                 {
-                    dtmat2d = GblVal.listsizesranna2d;
+                    list2d = GblVal.listsizesranna2d;
                 }
 
                 if (type.ToLower() == "stege")
                 {
-                    dtmat3d = GblVal.listsizes3d;
+                    list3d = GblVal.listsizes3d;
                 }
 
                 else if (type.ToLower() == "ränna")
                 {
-                    dtmat3d = GblVal.listsizesranna3d;
+                    list3d = GblVal.listsizesranna3d;
                 }
 
-                if (sizes.ToLower() == "2d")
+                if (mode.ToLower() == "2d")
                 {
                     // 2D entries are "AxB:alignment:drawmode:description". At least four ':'
                     // fields and two 'x' parts are required, or indexing throws.
@@ -64,19 +64,18 @@ namespace CustomDialogs
                     string dim2 = dimensions[1].Contains(".") ? dimensions[1].Trim().TrimEnd('0').TrimEnd('.') : dimensions[1];
 
 
-                    string newAss = dim1 + "x" + dim2 + ":" + lstsizes[ii].Split(':')[1] + ":" + lstsizes[ii].Split(':')[2] + ":" + lstsizes[ii].Split(':')[3];
+                    string itemString = dim1 + "x" + dim2 + ":" + lstsizes[ii].Split(':')[1] + ":" + lstsizes[ii].Split(':')[2] + ":" + lstsizes[ii].Split(':')[3];
                     var item = new ComponentItem();
                     item.Dimension = dim1 + "x" + dim2;
                     item.Alignment = lstsizes[ii].Split(':')[1];
                     item.DrawMode = lstsizes[ii].Split(':')[2];
                     item.Beskrivning = lstsizes[ii].Split(':')[3];
-                    item.ItemString = newAss;
-                    ComponentItem ci = item;
+                    item.ItemString = itemString;
                     // SequenceNumber is 1-based and follows insertion order. A list holding 3
                     // items gives the new one 4. The load methods sort by this value, so removing
                     // items without renumbering can leave gaps or repeats.
-                    ci.SequenceNumber = dtmat2d.Count + 1;
-                    dtmat2d.Add(ci);
+                    item.SequenceNumber = list2d.Count + 1;
+                    list2d.Add(item);
                 }
 
                 else
@@ -90,7 +89,7 @@ namespace CustomDialogs
                     string dim3 = dimensions[2].Contains(".") ? dimensions[2].Trim().TrimEnd('0').TrimEnd('.') : dimensions[2];
 
 
-                    string newAss = dim1 + "x" + dim2 + "x" + dim3 + ":" + lstsizes[ii].Split(':')[1] + ":" + lstsizes[ii].Split(':')[2] + ":" + lstsizes[ii].Split(':')[3] + ":"
+                    string itemString = dim1 + "x" + dim2 + "x" + dim3 + ":" + lstsizes[ii].Split(':')[1] + ":" + lstsizes[ii].Split(':')[2] + ":" + lstsizes[ii].Split(':')[3] + ":"
                                     + lstsizes[ii].Split(':')[4];
                     var item = new ComponentItem();
                     item.Dimension = dim1 + "x" + dim2 + "x" + dim3;
@@ -98,24 +97,23 @@ namespace CustomDialogs
                     item.DrawMode = lstsizes[ii].Split(':')[2];
                     item.Position = lstsizes[ii].Split(':')[3];
                     item.Beskrivning = lstsizes[ii].Split(':')[4];
-                    item.ItemString = newAss;
-                    ComponentItem ci = item;
-                    ci.SequenceNumber = dtmat3d.Count + 1;
-                    dtmat3d.Add(ci);
+                    item.ItemString = itemString;
+                    item.SequenceNumber = list3d.Count + 1;
+                    list3d.Add(item);
                 }
 
-                // dtmat2d and dtmat3d were read from these same GblVal fields, so the write-back
+                // list2d and list3d were read from these same GblVal fields, so the write-back
                 // assigns the list that was just added to.
-                if (sizes.ToLower() == "2d")
+                if (mode.ToLower() == "2d")
                 {
                     if (type.ToLower() == "stege")
                     {
-                        GblVal.listsizes2d = dtmat2d;
+                        GblVal.listsizes2d = list2d;
                     }
 
                     else if (type.ToLower() == "ränna")
                     {
-                        GblVal.listsizesranna2d = dtmat2d;
+                        GblVal.listsizesranna2d = list2d;
                     }
                 }
 
@@ -123,12 +121,12 @@ namespace CustomDialogs
                 {
                     if (type.ToLower() == "stege")
                     {
-                        GblVal.listsizes3d = dtmat3d;
+                        GblVal.listsizes3d = list3d;
                     }
 
                     else if (type.ToLower() == "ränna")
                     {
-                        GblVal.listsizesranna3d = dtmat3d;
+                        GblVal.listsizesranna3d = list3d;
                     }
                 }
             }
@@ -150,19 +148,18 @@ namespace CustomDialogs
             {
                 string dim = lstsizes[ii].Split(':').First();
 
-                string dimention = dim.Contains(".") ? dim.Trim().TrimEnd('0').TrimEnd('.') : dim;
+                string dimension = dim.Contains(".") ? dim.Trim().TrimEnd('0').TrimEnd('.') : dim;
 
-                string newAss = dimention + ":" + lstsizes[ii].Split(':').Last();
+                string itemString = dimension + ":" + lstsizes[ii].Split(':').Last();
                 var item = new ComponentItem();
-                item.Dimension = dimention;
+                item.Dimension = dimension;
                 item.Beskrivning = lstsizes[ii].Split(':').Last();
-                item.ItemString = newAss;
-                ComponentItem ci = item;
+                item.ItemString = itemString;
 
                 // Pipe sizes use the shared 3D pipe list directly. That list must already exist,
                 // because no null check is made here.
-                ci.SequenceNumber = GblVal.listsizespipe3d.Count + 1;
-                GblVal.listsizespipe3d.Add(ci);
+                item.SequenceNumber = GblVal.listsizespipe3d.Count + 1;
+                GblVal.listsizespipe3d.Add(item);
             }
             LoadItemsPipeMod();
         }
@@ -184,17 +181,16 @@ namespace CustomDialogs
                 string dim3 = dimensions[2].Contains(".") ? dimensions[2].Trim().TrimEnd('0').TrimEnd('.') : dimensions[2];
 
 
-                string newAss = dim1 + "x" + dim2 + "x" + dim3 + ":" + lstsizes[ii].Split(':')[1] + ":" + lstsizes[ii].Split(':').Last();
+                string itemString = dim1 + "x" + dim2 + "x" + dim3 + ":" + lstsizes[ii].Split(':')[1] + ":" + lstsizes[ii].Split(':').Last();
                 var item = new ComponentItem();
                 item.Dimension = dim1 + "x" + dim2 + "x" + dim3;
                 item.Position = lstsizes[ii].Split(':')[1];
                 item.Beskrivning = lstsizes[ii].Split(':').Last();
-                item.ItemString = newAss;
-                ComponentItem ci = item;
+                item.ItemString = itemString;
                 // Same 1-based numbering as the other lists. LoadItemsBoxMod is expected to order
                 // by it.
-                ci.SequenceNumber = GblVal.listsizesbox3d.Count + 1;
-                GblVal.listsizesbox3d.Add(ci);
+                item.SequenceNumber = GblVal.listsizesbox3d.Count + 1;
+                GblVal.listsizesbox3d.Add(item);
             }
 
             LoadItemsBoxMod();
@@ -217,15 +213,14 @@ namespace CustomDialogs
                 string dim3 = dimensions[2].Contains(".") ? dimensions[2].Trim().TrimEnd('0').TrimEnd('.') : dimensions[2];
 
 
-                string newAss = dim1 + "x" + dim2 + "x" + dim3 + ":" + lstsizes[ii].Split(':')[1] + ":" + lstsizes[ii].Split(':').Last();
+                string itemString = dim1 + "x" + dim2 + "x" + dim3 + ":" + lstsizes[ii].Split(':')[1] + ":" + lstsizes[ii].Split(':').Last();
                 var item = new ComponentItem();
                 item.Dimension = dim1 + "x" + dim2 + "x" + dim3;
                 item.Position = lstsizes[ii].Split(':')[1];
                 item.Beskrivning = lstsizes[ii].Split(':').Last();
-                item.ItemString = newAss;
-                ComponentItem ci = item;
-                ci.SequenceNumber = GblVal.listsizesbox3df.Count + 1;
-                GblVal.listsizesbox3df.Add(ci);
+                item.ItemString = itemString;
+                item.SequenceNumber = GblVal.listsizesbox3df.Count + 1;
+                GblVal.listsizesbox3df.Add(item);
             }
 
             LoadItemsBoxModf();
@@ -246,15 +241,14 @@ namespace CustomDialogs
                 string dim1 = dimensions[0].Contains(".") ? dimensions[0].Trim().TrimEnd('0').TrimEnd('.') : dimensions[0];
                 string dim2 = dimensions[1].Contains(".") ? dimensions[1].Trim().TrimEnd('0').TrimEnd('.') : dimensions[1];
 
-                string newAss = dim1 + "x" + dim2 + ":" + lstsizes[ii].Split(':')[1] + ":" + lstsizes[ii].Split(':').Last();
+                string itemString = dim1 + "x" + dim2 + ":" + lstsizes[ii].Split(':')[1] + ":" + lstsizes[ii].Split(':').Last();
                 var item = new ComponentItem();
                 item.Dimension = dim1 + "x" + dim2;
                 item.Position = lstsizes[ii].Split(':')[1];
                 item.Beskrivning = lstsizes[ii].Split(':').Last();
-                item.ItemString = newAss;
-                ComponentItem ci = item;
-                ci.SequenceNumber = GblVal.listsizescyl3d.Count + 1;
-                GblVal.listsizescyl3d.Add(ci);
+                item.ItemString = itemString;
+                item.SequenceNumber = GblVal.listsizescyl3d.Count + 1;
+                GblVal.listsizescyl3d.Add(item);
             }
 
             LoadItemsCylMod();
@@ -274,15 +268,14 @@ namespace CustomDialogs
                 string dim1 = dimensions[0].Contains(".") ? dimensions[0].Trim().TrimEnd('0').TrimEnd('.') : dimensions[0];
                 string dim2 = dimensions[1].Contains(".") ? dimensions[1].Trim().TrimEnd('0').TrimEnd('.') : dimensions[1];
 
-                string newAss = dim1 + "x" + dim2 + ":" + lstsizes[ii].Split(':')[1] + ":" + lstsizes[ii].Split(':').Last();
+                string itemString = dim1 + "x" + dim2 + ":" + lstsizes[ii].Split(':')[1] + ":" + lstsizes[ii].Split(':').Last();
                 var item = new ComponentItem();
                 item.Dimension = dim1 + "x" + dim2;
                 item.Position = lstsizes[ii].Split(':')[1];
                 item.Beskrivning = lstsizes[ii].Split(':').Last();
-                item.ItemString = newAss;
-                ComponentItem ci = item;
-                ci.SequenceNumber = GblVal.listsizescyl3df.Count + 1;
-                GblVal.listsizescyl3df.Add(ci);
+                item.ItemString = itemString;
+                item.SequenceNumber = GblVal.listsizescyl3df.Count + 1;
+                GblVal.listsizescyl3df.Add(item);
             }
 
             LoadItemsCylModf();
@@ -303,61 +296,60 @@ namespace CustomDialogs
             // "stege" or "ränna" in any case, or the lookups below dereference null.
             for (int ii = 0; ii < lstCount; ii++)
             {
-                string sizes = lstsizes[ii].Split(':')[2].ToString();
-                List<ComponentItem> dtmat2d = null;
-                List<ComponentItem> dtmat3d = null;
+                string mode = lstsizes[ii].Split(':')[2];
+                List<ComponentItem> list2d = null;
+                List<ComponentItem> list3d = null;
 
                 if (PaletteType.ToLower() == "stege")
                 {
-                    dtmat2d = GblVal.listsizes2d;
+                    list2d = GblVal.listsizes2d;
                 }
 
                 else if (PaletteType.ToLower() == "ränna")
                 {
-                    dtmat2d = GblVal.listsizesranna2d;
+                    list2d = GblVal.listsizesranna2d;
                 }
 
                 if (PaletteType.ToLower() == "stege")
                 {
-                    dtmat3d = GblVal.listsizes3d;
+                    list3d = GblVal.listsizes3d;
                 }
 
                 else if (PaletteType.ToLower() == "ränna")
                 {
-                    dtmat3d = GblVal.listsizesranna3d;
+                    list3d = GblVal.listsizesranna3d;
                 }
 
-                if (sizes.ToLower() == "2d")
+                if (mode.ToLower() == "2d")
                 {
                     // ReSharper disable once PossibleNullReferenceException
-                    var result = dtmat2d.Where(v => v.ItemString.ToLower() == lstsizes[ii].ToLower()).FirstOrDefault();
+                    var existing = list2d.Where(v => v.ItemString.ToLower() == lstsizes[ii].ToLower()).FirstOrDefault();
 
-                    if (result == null)
+                    if (existing == null)
                     {
                         string[] dimensions = lstsizes[ii].Split(':')[0].Split('x');
 
                         string dim1 = dimensions[0].Contains(".") ? dimensions[0].Trim().TrimEnd('0').TrimEnd('.') : dimensions[0];
                         string dim2 = dimensions[1].Contains(".") ? dimensions[1].Trim().TrimEnd('0').TrimEnd('.') : dimensions[1];
 
-                        string newAss = dim1 + "x" + dim2 + ":" + lstsizes[ii].Split(':')[1] + ":" + lstsizes[ii].Split(':')[2] + ":" + lstsizes[ii].Split(':')[3];
+                        string itemString = dim1 + "x" + dim2 + ":" + lstsizes[ii].Split(':')[1] + ":" + lstsizes[ii].Split(':')[2] + ":" + lstsizes[ii].Split(':')[3];
                         // The second test uses the normalised string, so "12.50x100:..." is
                         // treated as a duplicate of a stored "12.5x100:...". Both tests must miss
                         // for the item to be added.
-                        var item3 = dtmat2d.Where(item => item.ItemString.ToLower() == newAss.ToLower()).FirstOrDefault();
+                        var duplicate = list2d.Where(item => item.ItemString.ToLower() == itemString.ToLower()).FirstOrDefault();
 
                         var item = new ComponentItem();
                         item.Dimension = dim1 + "x" + dim2;
                         item.Alignment = lstsizes[ii].Split(':')[1];
                         item.DrawMode = lstsizes[ii].Split(':')[2];
                         item.Beskrivning = lstsizes[ii].Split(':')[3];
-                        item.ItemString = newAss;
-                        ComponentItem ci = item;
+                        item.ItemString = itemString;
                         // Duplicates are dropped silently, and no SequenceNumber is consumed for
                         // them.
-                        if (item3 == null)
+                        if (duplicate == null)
                         {
-                            ci.SequenceNumber = dtmat2d.Count + 1;
-                            dtmat2d.Add(ci);
+                            item.SequenceNumber = list2d.Count + 1;
+                            list2d.Add(item);
                         }
                     }
                 }
@@ -366,9 +358,9 @@ namespace CustomDialogs
                 {
 
                     // ReSharper disable once PossibleNullReferenceException
-                    var result = dtmat3d.Where(v => v.ItemString.ToLower() == lstsizes[ii].ToLower()).FirstOrDefault();
+                    var existing = list3d.Where(v => v.ItemString.ToLower() == lstsizes[ii].ToLower()).FirstOrDefault();
 
-                    if (result == null)
+                    if (existing == null)
                     {
 
                         string[] dimensions = lstsizes[ii].Split(':')[0].Split('x');
@@ -377,7 +369,7 @@ namespace CustomDialogs
                         string dim2 = dimensions[1].Contains(".") ? dimensions[1].Trim().TrimEnd('0').TrimEnd('.') : dimensions[1];
                         string dim3 = dimensions[2].Contains(".") ? dimensions[2].Trim().TrimEnd('0').TrimEnd('.') : dimensions[2];
 
-                        string newAss = dim1 + "x" + dim2 + "x" + dim3 + ":" + lstsizes[ii].Split(':')[1] + ":" + lstsizes[ii].Split(':')[2] + ":" + lstsizes[ii].Split(':')[3] + ":"
+                        string itemString = dim1 + "x" + dim2 + "x" + dim3 + ":" + lstsizes[ii].Split(':')[1] + ":" + lstsizes[ii].Split(':')[2] + ":" + lstsizes[ii].Split(':')[3] + ":"
                                         + lstsizes[ii].Split(':')[4];
 
                         var item = new ComponentItem();
@@ -386,34 +378,33 @@ namespace CustomDialogs
                         item.DrawMode = lstsizes[ii].Split(':')[2];
                         item.Position = lstsizes[ii].Split(':')[3];
                         item.Beskrivning = lstsizes[ii].Split(':')[4];
-                        item.ItemString = newAss;
-                        ComponentItem ci = item;
+                        item.ItemString = itemString;
 
-                        // newAss carries all five fields, so two entries that differ only in
+                        // itemString carries all five fields, so two entries that differ only in
                         // position or description both stay.
-                        var result1 = dtmat3d.Where(item1 => item1.ItemString.ToLower() == newAss.ToLower()).FirstOrDefault();
+                        var duplicate = list3d.Where(item1 => item1.ItemString.ToLower() == itemString.ToLower()).FirstOrDefault();
 
 
                         {
-                            if (result1 == null)
+                            if (duplicate == null)
                             {
-                                ci.SequenceNumber = dtmat3d.Count + 1;
-                                dtmat3d.Add(ci);
+                                item.SequenceNumber = list3d.Count + 1;
+                                list3d.Add(item);
                             }
                         }
                     }
                 }
 
-                if (sizes.ToLower() == "2d")
+                if (mode.ToLower() == "2d")
                 {
                     if (PaletteType.ToLower() == "stege")
                     {
-                        GblVal.listsizes2d = dtmat2d;
+                        GblVal.listsizes2d = list2d;
                     }
 
                     else if (PaletteType.ToLower() == "ränna")
                     {
-                        GblVal.listsizesranna2d = dtmat2d;
+                        GblVal.listsizesranna2d = list2d;
                     }
                 }
 
@@ -421,12 +412,12 @@ namespace CustomDialogs
                 {
                     if (PaletteType.ToLower() == "stege")
                     {
-                        GblVal.listsizes3d = dtmat3d;
+                        GblVal.listsizes3d = list3d;
                     }
 
                     else if (PaletteType.ToLower() == "ränna")
                     {
-                        GblVal.listsizesranna3d = dtmat3d;
+                        GblVal.listsizesranna3d = list3d;
                     }
                 }
             }
@@ -445,31 +436,31 @@ namespace CustomDialogs
             int lstCount = lstsizes.Count;
             for (int ii = 0; ii < lstCount; ii++)
             {
-                string sizes = lstsizes[ii].Split(':')[2].ToString();
-                List<ComponentItem> dtmat2d = null;
-                List<ComponentItem> dtmat3d = null;
+                string mode = lstsizes[ii].Split(':')[2];
+                List<ComponentItem> list2d = null;
+                List<ComponentItem> list3d = null;
 
                 if (PaletteType.ToLower() == "stege")
                 {
-                    dtmat2d = GblVal.listsizes2d;
+                    list2d = GblVal.listsizes2d;
                 }
 
                 else if (PaletteType.ToLower() == "ränna")
                 {
-                    dtmat2d = GblVal.listsizesranna2d;
+                    list2d = GblVal.listsizesranna2d;
                 }
 
                 if (PaletteType.ToLower() == "stege")
                 {
-                    dtmat3d = GblVal.listsizes3d;
+                    list3d = GblVal.listsizes3d;
                 }
 
                 else if (PaletteType.ToLower() == "ränna")
                 {
-                    dtmat3d = GblVal.listsizesranna3d;
+                    list3d = GblVal.listsizesranna3d;
                 }
 
-                if (sizes.ToLower() == "2d")
+                if (mode.ToLower() == "2d")
                 {
                     string[] dimensions = lstsizes[ii].Split(':')[0].Split('x');
 
@@ -477,16 +468,15 @@ namespace CustomDialogs
                     string dim2 = dimensions[1].Contains(".") ? dimensions[1].Trim().TrimEnd('0').TrimEnd('.') : dimensions[1];
 
 
-                    string newAss = dim1 + "x" + dim2 + ":" + lstsizes[ii].Split(':')[1] + ":" + lstsizes[ii].Split(':')[2] + ":" + lstsizes[ii].Split(':')[3];
+                    string itemString = dim1 + "x" + dim2 + ":" + lstsizes[ii].Split(':')[1] + ":" + lstsizes[ii].Split(':')[2] + ":" + lstsizes[ii].Split(':')[3];
                     var item = new ComponentItem();
                     item.Dimension = dim1 + "x" + dim2;
                     item.Alignment = lstsizes[ii].Split(':')[1];
                     item.DrawMode = lstsizes[ii].Split(':')[2];
                     item.Beskrivning = lstsizes[ii].Split(':')[3];
-                    item.ItemString = newAss;
-                    ComponentItem ci = item;
-                    ci.SequenceNumber = dtmat2d.Count + 1;
-                    dtmat2d.Add(ci);
+                    item.ItemString = itemString;
+                    item.SequenceNumber = list2d.Count + 1;
+                    list2d.Add(item);
                 }
 
                 else
@@ -498,7 +488,7 @@ namespace CustomDialogs
                     string dim3 = dimensions[2].Contains(".") ? dimensions[2].Trim().TrimEnd('0').TrimEnd('.') : dimensions[2];
 
 
-                    string newAss = dim1 + "x" + dim2 + "x" + dim3 + ":" + lstsizes[ii].Split(':')[1] + ":" + lstsizes[ii].Split(':')[2] + ":" + lstsizes[ii].Split(':')[3] + ":"
+                    string itemString = dim1 + "x" + dim2 + "x" + dim3 + ":" + lstsizes[ii].Split(':')[1] + ":" + lstsizes[ii].Split(':')[2] + ":" + lstsizes[ii].Split(':')[3] + ":"
                                     + lstsizes[ii].Split(':')[4];
                     var item = new ComponentItem();
                     item.Dimension = dim1 + "x" + dim2 + "x" + dim3;
@@ -506,22 +496,21 @@ namespace CustomDialogs
                     item.DrawMode = lstsizes[ii].Split(':')[2];
                     item.Position = lstsizes[ii].Split(':')[3];
                     item.Beskrivning = lstsizes[ii].Split(':')[4];
-                    item.ItemString = newAss;
-                    ComponentItem ci = item;
-                    ci.SequenceNumber = dtmat3d.Count + 1;
-                    dtmat3d.Add(ci);
+                    item.ItemString = itemString;
+                    item.SequenceNumber = list3d.Count + 1;
+                    list3d.Add(item);
                 }
 
-                if (sizes.ToLower() == "2d")
+                if (mode.ToLower() == "2d")
                 {
                     if (PaletteType.ToLower() == "stege")
                     {
-                        GblVal.listsizes2d = dtmat2d;
+                        GblVal.listsizes2d = list2d;
                     }
 
                     else if (PaletteType.ToLower() == "ränna")
                     {
-                        GblVal.listsizesranna2d = dtmat2d;
+                        GblVal.listsizesranna2d = list2d;
                     }
                 }
 
@@ -529,12 +518,12 @@ namespace CustomDialogs
                 {
                     if (PaletteType.ToLower() == "stege")
                     {
-                        GblVal.listsizes3d = dtmat3d;
+                        GblVal.listsizes3d = list3d;
                     }
 
                     else if (PaletteType.ToLower() == "ränna")
                     {
-                        GblVal.listsizesranna3d = dtmat3d;
+                        GblVal.listsizesranna3d = list3d;
                     }
                 }
             }
@@ -556,20 +545,20 @@ namespace CustomDialogs
 
             listSizes.Items.Clear();
 
-            // If PaletteType matches neither value, dt5 stays this empty list and the view ends up
+            // If PaletteType matches neither value, items stays this empty list and the view ends up
             // empty rather than throwing.
-            List<ComponentItem> dt5 = new List<ComponentItem>();
+            List<ComponentItem> items = new List<ComponentItem>();
 
             if (radioButton2D.Checked)
             {
                 if (PaletteType.ToLower() == "stege")
                 {
-                    dt5 = GblVal.listsizes2d;
+                    items = GblVal.listsizes2d;
                 }
 
                 else if (PaletteType.ToLower() == "ränna")
                 {
-                    dt5 = GblVal.listsizesranna2d;
+                    items = GblVal.listsizesranna2d;
                 }
             }
 
@@ -577,48 +566,48 @@ namespace CustomDialogs
             {
                 if (PaletteType.ToLower() == "stege")
                 {
-                    dt5 = GblVal.listsizes3d;
+                    items = GblVal.listsizes3d;
                 }
 
                 else if (PaletteType.ToLower() == "ränna")
                 {
-                    dt5 = GblVal.listsizesranna3d;
+                    items = GblVal.listsizesranna3d;
                 }
             }
 
             // The count is taken before sorting. The sorted copy has the same length, so the loop
             // bound holds.
-            int rowCount = dt5.Count;
+            int rowCount = items.Count;
             // OrderBy creates a new list, so the GblVal list itself keeps its insertion order.
-            var rows = dt5.OrderBy(v => v.SequenceNumber).ToList();
-            dt5 = rows;
+            var rows = items.OrderBy(v => v.SequenceNumber).ToList();
+            items = rows;
 
             for (int ii = 0; ii < rowCount; ii++)
             {
-                string artnr = dt5[ii].ItemString.Split(':')[0];
-                string dim = dt5[ii].ItemString.Split(':')[1];
-                string ritm = dt5[ii].ItemString.Split(':')[2];
+                string artnr = items[ii].ItemString.Split(':')[0];
+                string dim = items[ii].ItemString.Split(':')[1];
+                string ritm = items[ii].ItemString.Split(':')[2];
                 string pos = string.Empty, beskr = string.Empty;
-                Guid savee = dt5[ii].Id;
+                Guid id = items[ii].Id;
                 // A draw mode containing "3D" means ItemString has a position at index 3. The
                 // description is read only when all five fields are present. Otherwise it stays
                 // empty.
                 if (ritm.ToUpper().Contains("3D"))
                 {
-                    ritm = dt5[ii].ItemString.Split(':')[2];
-                    pos = dt5[ii].ItemString.Split(':')[3];
-                    if (dt5[ii].ItemString.Split(':').Length == 5)
+                    ritm = items[ii].ItemString.Split(':')[2];
+                    pos = items[ii].ItemString.Split(':')[3];
+                    if (items[ii].ItemString.Split(':').Length == 5)
                     {
-                        beskr = dt5[ii].ItemString.Split(':').Last();
+                        beskr = items[ii].ItemString.Split(':').Last();
                     }
                 }
                 else
                 {
                     // 2D strings carry their description as the fourth field. Shorter strings show
                     // an empty description.
-                    if (dt5[ii].ItemString.Split(':').Length == 4)
+                    if (items[ii].ItemString.Split(':').Length == 4)
                     {
-                        beskr = dt5[ii].ItemString.Split(':').Last();
+                        beskr = items[ii].ItemString.Split(':').Last();
                     }
                 }
 
@@ -666,7 +655,7 @@ namespace CustomDialogs
 
                     // The Tag keeps the item's Id so a selected row can be mapped back to its
                     // ComponentItem.
-                    lv.Tag = savee;
+                    lv.Tag = id;
                     listSizes.Items.Add(lv);
                 }
 
@@ -682,7 +671,7 @@ namespace CustomDialogs
                         lv = new ListViewItem(new string[] { (listSizes.Items.Count + 1).ToString(), artnr + GetNumberOfItems(listSizes, artnr, dim + "-" + pos, beskr), dim + "-" + pos, beskr });
                     }
 
-                    lv.Tag = savee;
+                    lv.Tag = id;
                     listSizes.Items.Add(lv);
                 }
             }
@@ -700,28 +689,28 @@ namespace CustomDialogs
             listSizes.Visible = false;
             listSizesC3DR.Visible = false;
             listSizesC3D.Items.Clear();
-            List<ComponentItem> dt5 = new List<ComponentItem>();
+            List<ComponentItem> items = new List<ComponentItem>();
             if (GblVal.listsizesbox3d == null)
             {
                 GblVal.listsizesbox3d = new List<ComponentItem>();
             }
-            dt5 = GblVal.listsizesbox3d;
+            items = GblVal.listsizesbox3d;
 
-            int rowCount = dt5.Count;
+            int rowCount = items.Count;
             // The rows are sorted by SequenceNumber into a copy, so the display follows insertion
             // order whatever the stored order is.
-            var rows = dt5.OrderBy(v => v.SequenceNumber).ToList();
-            dt5 = rows;
+            var rows = items.OrderBy(v => v.SequenceNumber).ToList();
+            items = rows;
 
             for (int ii = 0; ii < rowCount; ii++)
             {
                 // Box ItemStrings are "AxBxC:position:...:description". Field 1 fills column 2,
                 // and the last field fills column 3.
-                string artnr = dt5[ii].ItemString.Split(':')[0];
-                string pos = dt5[ii].ItemString.Split(':')[1];
-                string beskr = dt5[ii].ItemString.Split(':').Last();
+                string artnr = items[ii].ItemString.Split(':')[0];
+                string pos = items[ii].ItemString.Split(':')[1];
+                string beskr = items[ii].ItemString.Split(':').Last();
 
-                Guid savee = dt5[ii].Id;
+                Guid id = items[ii].Id;
 
                 bool recordExists = false;
 
@@ -743,7 +732,7 @@ namespace CustomDialogs
                     // Rows are numbered 1-based from the current row count, so numbering stays
                     // continuous as rows are appended.
                     lv = new ListViewItem(new string[] { (listSizesC3D.Items.Count + 1).ToString(), artnr + GetNumberOfItems(listSizesC3D, artnr, pos, beskr), pos, beskr });
-                    lv.Tag = savee;
+                    lv.Tag = id;
                     listSizesC3D.Items.Add(lv);
                 }
 
@@ -751,7 +740,7 @@ namespace CustomDialogs
                 {
                     ListViewItem lv = null;
                     lv = new ListViewItem(new string[] { (listSizesC3D.Items.Count + 1).ToString(), artnr + GetNumberOfItems(listSizesC3D, artnr, pos, beskr), pos, beskr });
-                    lv.Tag = savee;
+                    lv.Tag = id;
                     listSizesC3D.Items.Add(lv);
                 }
             }

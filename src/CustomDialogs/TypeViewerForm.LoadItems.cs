@@ -26,27 +26,27 @@ namespace CustomDialogs
             listSizesC3D.Items.Clear();
 
             // lägg på listelement
-            List<ComponentItem> module = new List<ComponentItem>();
+            List<ComponentItem> items = new List<ComponentItem>();
             // A missing global list is replaced by an empty one, so this call and later ones see a
             // list rather than null.
             if (GblVal.listsizesbox3df == null)
             {
                 GblVal.listsizesbox3df = new List<ComponentItem>();
             }
-            module = GblVal.listsizesbox3df;
-            int index = module.Count;
-            List<ComponentItem> sorted = module.OrderBy(v => v.SequenceNumber).ToList();
-            module = sorted;
-            for (int i = 0; i < index; i++)
+            items = GblVal.listsizesbox3df;
+            int rowCount = items.Count;
+            List<ComponentItem> sorted = items.OrderBy(v => v.SequenceNumber).ToList();
+            items = sorted;
+            for (int i = 0; i < rowCount; i++)
             {
                 // Entries need at least one colon, since index [1] throws otherwise. With exactly
                 // two parts, Last() returns the same part as [1], so text and justification come
                 // out equal.
-                string itemstring = module[i].ItemString.Split(':')[0];
+                string itemstring = items[i].ItemString.Split(':')[0];
                 string justification = string.Empty;
-                string usertext = module[i].ItemString.Split(':')[1];
-                justification = module[i].ItemString.Split(':').Last();
-                Guid id = module[i].Id;
+                string usertext = items[i].ItemString.Split(':')[1];
+                justification = items[i].ItemString.Split(':').Last();
+                Guid id = items[i].Id;
                 bool exists = false;
                 for (int j = 0; j < listSizesC3D.Items.Count; j++)
                 {
@@ -86,22 +86,22 @@ namespace CustomDialogs
             listSizesC3D.Items.Clear();
 
             // lägg på listelement
-            List<ComponentItem> module = new List<ComponentItem>();
+            List<ComponentItem> items = new List<ComponentItem>();
             if (GblVal.listsizescyl3d == null)
             {
                 GblVal.listsizescyl3d = new List<ComponentItem>();
             }
-            module = GblVal.listsizescyl3d;
-            int index = module.Count;
-            List<ComponentItem> sorted = module.OrderBy(v => v.SequenceNumber).ToList();
-            module = sorted;
-            for (int i = 0; i < index; i++)
+            items = GblVal.listsizescyl3d;
+            int rowCount = items.Count;
+            List<ComponentItem> sorted = items.OrderBy(v => v.SequenceNumber).ToList();
+            items = sorted;
+            for (int i = 0; i < rowCount; i++)
             {
-                string itemstring = module[i].ItemString.Split(':')[0];
+                string itemstring = items[i].ItemString.Split(':')[0];
                 string justification = string.Empty;
-                string usertext = module[i].ItemString.Split(':')[1];
-                justification = module[i].ItemString.Split(':').Last();
-                Guid id = module[i].Id;
+                string usertext = items[i].ItemString.Split(':')[1];
+                justification = items[i].ItemString.Split(':').Last();
+                Guid id = items[i].Id;
                 bool exists = false;
                 for (int j = 0; j < listSizesC3D.Items.Count; j++)
                 {
@@ -139,22 +139,22 @@ namespace CustomDialogs
             listSizesC3D.Items.Clear();
 
             // lägg på listelement
-            List<ComponentItem> module = new List<ComponentItem>();
+            List<ComponentItem> items = new List<ComponentItem>();
             if (GblVal.listsizescyl3df == null)
             {
                 GblVal.listsizescyl3df = new List<ComponentItem>();
             }
-            module = GblVal.listsizescyl3df;
-            int index = module.Count;
-            List<ComponentItem> sorted = module.OrderBy(v => v.SequenceNumber).ToList();
-            module = sorted;
-            for (int i = 0; i < index; i++)
+            items = GblVal.listsizescyl3df;
+            int rowCount = items.Count;
+            List<ComponentItem> sorted = items.OrderBy(v => v.SequenceNumber).ToList();
+            items = sorted;
+            for (int i = 0; i < rowCount; i++)
             {
-                string itemstring = module[i].ItemString.Split(':')[0];
+                string itemstring = items[i].ItemString.Split(':')[0];
                 string justification = string.Empty;
-                string usertext = module[i].ItemString.Split(':')[1];
-                justification = module[i].ItemString.Split(':').Last();
-                Guid id = module[i].Id;
+                string usertext = items[i].ItemString.Split(':')[1];
+                justification = items[i].ItemString.Split(':').Last();
+                Guid id = items[i].Id;
                 bool exists = false;
                 for (int j = 0; j < listSizesC3D.Items.Count; j++)
                 {
@@ -193,23 +193,23 @@ namespace CustomDialogs
             listSizesC3DR.Items.Clear();
 
             // lägg på listelement
-            List<ComponentItem> module = new List<ComponentItem>();
+            List<ComponentItem> items = new List<ComponentItem>();
             if (GblVal.listsizespipe3d == null)
             {
                 GblVal.listsizespipe3d = new List<ComponentItem>();
             }
-            module = GblVal.listsizespipe3d;
-            int index = module.Count;
-            List<ComponentItem> sorted = module.OrderBy(v => v.SequenceNumber).ToList();
-            module = sorted;
-            for (int i = 0; i < index; i++)
+            items = GblVal.listsizespipe3d;
+            int rowCount = items.Count;
+            List<ComponentItem> sorted = items.OrderBy(v => v.SequenceNumber).ToList();
+            items = sorted;
+            for (int i = 0; i < rowCount; i++)
             {
-                string itemstring = module[i].ItemString.Split(':')[0];
+                string itemstring = items[i].ItemString.Split(':')[0];
                 string justification = string.Empty;
                 // Justification is the last colon part. For an entry with no colon, that is the
                 // name itself.
-                justification = module[i].ItemString.Split(':').Last();
-                Guid id = module[i].Id;
+                justification = items[i].ItemString.Split(':').Last();
+                Guid id = items[i].Id;
                 bool exists = false;
                 for (int j = 0; j < listSizesC3DR.Items.Count; j++)
                 {
@@ -250,67 +250,67 @@ namespace CustomDialogs
             listSizes.Visible = true;
             listSizes.Items.Clear();
             // lägg på listelement
-            List<ComponentItem> module = new List<ComponentItem>();
-            // module stays an empty list when PaletteType is neither "stege" nor "ränna", and the
+            List<ComponentItem> items = new List<ComponentItem>();
+            // items stays an empty list when PaletteType is neither "stege" nor "ränna", and the
             // view is then left empty. For those two types, the chosen global list is read without
             // a null check.
             if (radioButton2D.Checked)
             {
                 if (PaletteType.ToLower() == "stege")
                 {
-                    module = GblVal.listsizes2d;
+                    items = GblVal.listsizes2d;
                 }
                 else if (PaletteType.ToLower() == "ränna")
                 {
-                    module = GblVal.listsizesranna2d;
+                    items = GblVal.listsizesranna2d;
                 }
             }
             else
             {
                 if (PaletteType.ToLower() == "stege")
                 {
-                    module = GblVal.listsizes3d;
+                    items = GblVal.listsizes3d;
                 }
                 else if (PaletteType.ToLower() == "ränna")
                 {
-                    module = GblVal.listsizesranna3d;
+                    items = GblVal.listsizesranna3d;
                 }
             }
             // The count is taken before sorting. OrderBy keeps every element, so it still matches
             // the sorted list.
-            int i2 = module.Count;
-            List<ComponentItem> sorted = module.OrderBy(v => v.SequenceNumber).ToList();
-            module = sorted;
-            for (int i = 0; i < i2; i++)
+            int rowCount = items.Count;
+            List<ComponentItem> sorted = items.OrderBy(v => v.SequenceNumber).ToList();
+            items = sorted;
+            for (int i = 0; i < rowCount; i++)
             {
                 // Every entry needs at least three colon-separated parts here. Otherwise indexing
                 // [2] throws.
-                string itemstring = module[i].ItemString.Split(':')[0];
-                string usertext = module[i].ItemString.Split(':')[1];
-                string userfield = module[i].ItemString.Split(':')[2];
+                string itemstring = items[i].ItemString.Split(':')[0];
+                string usertext = items[i].ItemString.Split(':')[1];
+                string userfield = items[i].ItemString.Split(':')[2];
                 string justification = string.Empty;
                 string useriec = string.Empty;
 
-                Guid id = module[i].Id;
+                Guid id = items[i].Id;
 
                 //Om det är ett 3d projekt ska det vara 5 i length
                 if (userfield.ToUpper().Contains("3D")) 
                 {
-                    userfield = module[i].ItemString.Split(':')[2];
-                    justification = module[i].ItemString.Split(':')[3];
+                    userfield = items[i].ItemString.Split(':')[2];
+                    justification = items[i].ItemString.Split(':')[3];
 
-                    if (module[i].ItemString.Split(':').Length == 5)
+                    if (items[i].ItemString.Split(':').Length == 5)
                     {
-                        useriec = module[i].ItemString.Split(':').Last();
+                        useriec = items[i].ItemString.Split(':').Last();
                     }
                    
                 }
                 else
                 {
                     // Om det är ett 2d projekt ska det vara 4 i length
-                    if (module[i].ItemString.Split(':').Length == 4)
+                    if (items[i].ItemString.Split(':').Length == 4)
                     {
-                        useriec = module[i].ItemString.Split(':').Last();
+                        useriec = items[i].ItemString.Split(':').Last();
                     }
                 }
                 bool exists = false;
@@ -383,18 +383,18 @@ namespace CustomDialogs
         /// count as a suffix: empty for the first match, " (1)" for the second, " (2)" for the
         /// third. The count is taken before the new row is added, so three rows named "L100" with
         /// equal columns read "L100", "L100 (1)", "L100 (2)". Callers pass the column 2 text as the
-        /// second value and the column 3 text as the third, whatever the parameter names say.
+        /// second value and the column 3 text as the third.
         /// </summary>
-        private string GetNumberOfItems(ListView lv, string itemstring, string justification, string usertext)
+        private string GetNumberOfItems(ListView lv, string itemstring, string column2, string column3)
         {
             int count = 0;
             for (int i = 0; i < lv.Items.Count; i++)
             {
                 // The second value is matched against column 2 and the third against column 3. All
                 // matching is case-insensitive through ToLower.
-                if (!string.IsNullOrEmpty(justification))
+                if (!string.IsNullOrEmpty(column2))
                 {
-                    if (lv.Items[i].GetSubItemFirst().ToLower() == itemstring.ToLower() && lv.Items[i].SubItems[2].Text.ToLower() == justification.ToLower() && lv.Items[i].SubItems[3].Text.ToLower() == usertext.ToLower())
+                    if (lv.Items[i].GetSubItemFirst().ToLower() == itemstring.ToLower() && lv.Items[i].SubItems[2].Text.ToLower() == column2.ToLower() && lv.Items[i].SubItems[3].Text.ToLower() == column3.ToLower())
                     {
                         count = count + 1;
                     }
@@ -406,14 +406,14 @@ namespace CustomDialogs
                     // rows are matched on column 3 only.
                     if (lv.Items[i].SubItems.Count == 4)
                     {
-                        if (lv.Items[i].GetSubItemFirst().ToLower() == itemstring.ToLower() && lv.Items[i].SubItems[3].Text.ToLower() == usertext.ToLower())
+                        if (lv.Items[i].GetSubItemFirst().ToLower() == itemstring.ToLower() && lv.Items[i].SubItems[3].Text.ToLower() == column3.ToLower())
                         {
                             count = count + 1;
                         }
                     }
                     else
                     {
-                        if (lv.Items[i].GetSubItemFirst().ToLower() == itemstring.ToLower() && lv.Items[i].SubItems[2].Text.ToLower() == usertext.ToLower())
+                        if (lv.Items[i].GetSubItemFirst().ToLower() == itemstring.ToLower() && lv.Items[i].SubItems[2].Text.ToLower() == column3.ToLower())
                         {
                             count = count + 1;
                         }
@@ -437,22 +437,22 @@ namespace CustomDialogs
             listSizesC3D.Items.Clear();
 
             // lägg på listelement
-            List<ComponentItem> module = new List<ComponentItem>();
+            List<ComponentItem> items = new List<ComponentItem>();
             if (GblVal.listsizesbox3d == null)
             {
                 GblVal.listsizesbox3d = new List<ComponentItem>();
             }
-            module = GblVal.listsizesbox3d;
-            int index = module.Count;
-            List<ComponentItem> sorted = module.OrderBy(v => v.SequenceNumber).ToList();
-            module = sorted;
-            for (int i = 0; i < index; i++)
+            items = GblVal.listsizesbox3d;
+            int rowCount = items.Count;
+            List<ComponentItem> sorted = items.OrderBy(v => v.SequenceNumber).ToList();
+            items = sorted;
+            for (int i = 0; i < rowCount; i++)
             {
-                string itemstring = module[i].ItemString.Split(':')[0];
+                string itemstring = items[i].ItemString.Split(':')[0];
                 string justification = string.Empty;
-                string usertext = module[i].ItemString.Split(':')[1];
-                justification = module[i].ItemString.Split(':').Last();
-                Guid id = module[i].Id;
+                string usertext = items[i].ItemString.Split(':')[1];
+                justification = items[i].ItemString.Split(':').Last();
+                Guid id = items[i].Id;
                 bool exists = false;
                 for (int j = 0; j < listSizesC3D.Items.Count; j++)
                 {
@@ -479,22 +479,22 @@ namespace CustomDialogs
             listSizesC3D.Items.Clear();
 
             // lägg på listelement
-            List<ComponentItem> module = new List<ComponentItem>();
+            List<ComponentItem> items = new List<ComponentItem>();
             if (GblVal.listsizesbox3df == null)
             {
                 GblVal.listsizesbox3df = new List<ComponentItem>();
             }
-            module = GblVal.listsizesbox3df;
-            int index = module.Count;
-            List<ComponentItem> sorted = module.OrderBy(v => v.SequenceNumber).ToList();
-            module = sorted;
-            for (int i = 0; i < index; i++)
+            items = GblVal.listsizesbox3df;
+            int rowCount = items.Count;
+            List<ComponentItem> sorted = items.OrderBy(v => v.SequenceNumber).ToList();
+            items = sorted;
+            for (int i = 0; i < rowCount; i++)
             {
-                string itemstring = module[i].ItemString.Split(':')[0];
+                string itemstring = items[i].ItemString.Split(':')[0];
                 string justification = string.Empty;
-                string usertext = module[i].ItemString.Split(':')[1];
-                justification = module[i].ItemString.Split(':').Last();
-                Guid id = module[i].Id;
+                string usertext = items[i].ItemString.Split(':')[1];
+                justification = items[i].ItemString.Split(':').Last();
+                Guid id = items[i].Id;
                 bool exists = false;
                 for (int j = 0; j < listSizesC3D.Items.Count; j++)
                 {
@@ -522,22 +522,22 @@ namespace CustomDialogs
             listSizesC3D.Items.Clear();
 
             // lägg på listelement
-            List<ComponentItem> module = new List<ComponentItem>();
+            List<ComponentItem> items = new List<ComponentItem>();
             if (GblVal.listsizescyl3d == null)
             {
                 GblVal.listsizescyl3d = new List<ComponentItem>();
             }
-            module = GblVal.listsizescyl3d;
-            int index = module.Count;
-            List<ComponentItem> sorted = module.OrderBy(v => v.SequenceNumber).ToList();
-            module = sorted;
-            for (int i = 0; i < index; i++)
+            items = GblVal.listsizescyl3d;
+            int rowCount = items.Count;
+            List<ComponentItem> sorted = items.OrderBy(v => v.SequenceNumber).ToList();
+            items = sorted;
+            for (int i = 0; i < rowCount; i++)
             {
-                string itemstring = module[i].ItemString.Split(':')[0];
+                string itemstring = items[i].ItemString.Split(':')[0];
                 string justification = string.Empty;
-                string usertext = module[i].ItemString.Split(':')[1];
-                justification = module[i].ItemString.Split(':').Last();
-                Guid id = module[i].Id;
+                string usertext = items[i].ItemString.Split(':')[1];
+                justification = items[i].ItemString.Split(':').Last();
+                Guid id = items[i].Id;
                 bool exists = false;
                 for (int j = 0; j < listSizesC3D.Items.Count; j++)
                 {
@@ -564,22 +564,22 @@ namespace CustomDialogs
             listSizesC3D.Items.Clear();
 
             // lägg på listelement
-            List<ComponentItem> module = new List<ComponentItem>();
+            List<ComponentItem> items = new List<ComponentItem>();
             if (GblVal.listsizescyl3df == null)
             {
                 GblVal.listsizescyl3df = new List<ComponentItem>();
             }
-            module = GblVal.listsizescyl3df;
-            int index = module.Count;
-            List<ComponentItem> sorted = module.OrderBy(v => v.SequenceNumber).ToList();
-            module = sorted;
-            for (int i = 0; i < index; i++)
+            items = GblVal.listsizescyl3df;
+            int rowCount = items.Count;
+            List<ComponentItem> sorted = items.OrderBy(v => v.SequenceNumber).ToList();
+            items = sorted;
+            for (int i = 0; i < rowCount; i++)
             {
-                string itemstring = module[i].ItemString.Split(':')[0];
+                string itemstring = items[i].ItemString.Split(':')[0];
                 string justification = string.Empty;
-                string usertext = module[i].ItemString.Split(':')[1];
-                justification = module[i].ItemString.Split(':').Last();
-                Guid id = module[i].Id;
+                string usertext = items[i].ItemString.Split(':')[1];
+                justification = items[i].ItemString.Split(':').Last();
+                Guid id = items[i].Id;
                 bool exists = false;
                 for (int j = 0; j < listSizesC3D.Items.Count; j++)
                 {
@@ -608,21 +608,21 @@ namespace CustomDialogs
             listSizesC3DR.Items.Clear();
 
             // lägg på listelement
-            List<ComponentItem> module = new List<ComponentItem>();
+            List<ComponentItem> items = new List<ComponentItem>();
             if (GblVal.listsizespipe3d == null)
             {
                 GblVal.listsizespipe3d = new List<ComponentItem>();
             }
-            module = GblVal.listsizespipe3d;
-            int index = module.Count;
-            List<ComponentItem> sorted = module.OrderBy(v => v.SequenceNumber).ToList();
-            module = sorted;
-            for (int i = 0; i < index; i++)
+            items = GblVal.listsizespipe3d;
+            int rowCount = items.Count;
+            List<ComponentItem> sorted = items.OrderBy(v => v.SequenceNumber).ToList();
+            items = sorted;
+            for (int i = 0; i < rowCount; i++)
             {
-                string itemstring = module[i].ItemString.Split(':')[0];
+                string itemstring = items[i].ItemString.Split(':')[0];
                 string justification = string.Empty;
-                justification = module[i].ItemString.Split(':').Last();
-                Guid id = module[i].Id;
+                justification = items[i].ItemString.Split(':').Last();
+                Guid id = items[i].Id;
                 bool exists = false;
                 for (int j = 0; j < listSizesC3DR.Items.Count; j++)
                 {

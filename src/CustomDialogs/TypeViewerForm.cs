@@ -17,7 +17,6 @@ public partial class TypeViewerForm : UserControl
     private static TypeViewerForm _viewRanna;
     private static TypeViewerForm _viewDetaljer;
     private static TypeViewerForm _viewRor;
-    private static int brh; 
 
     private int LastCol;
     private string LastSort;
@@ -242,36 +241,36 @@ public partial class TypeViewerForm : UserControl
         {
             // First duplicate check uses the raw input string, case-insensitive. This catches
             // exact repeats before any parsing happens.
-            ComponentItem ekey = (from v in GblVal.listsizesbox3d where v.ItemString.ToLower() == lstsizes[i].ToLower() select v).FirstOrDefault();
-            if (ekey == null)
+            ComponentItem existing = (from v in GblVal.listsizesbox3d where v.ItemString.ToLower() == lstsizes[i].ToLower() select v).FirstOrDefault();
+            if (existing == null)
             {
                 // Input format is "AxBxC:position:description". Fewer than three 'x'-parts or no
                 // ':' throws IndexOutOfRangeException and stops the whole batch, leaving entries
                 // added so far in the list.
-                string[] spe = lstsizes[i].Split(':')[0].Split('x');
+                string[] dimensions = lstsizes[i].Split(':')[0].Split('x');
                 // A part containing '.' loses trailing zeros and then a bare trailing dot, so
                 // "200.50" becomes "200.5" and "300.0" becomes "300". Parts without '.' keep their
                 // spaces, since Trim only runs in the '.' branch.
-                string spec1 = spe[0].Contains(".") ? spe[0].Trim().TrimEnd('0').TrimEnd('.') : spe[0];
-                string spec2 = spe[1].Contains(".") ? spe[1].Trim().TrimEnd('0').TrimEnd('.') : spe[1];
-                string spec3 = spe[2].Contains(".") ? spe[2].Trim().TrimEnd('0').TrimEnd('.') : spe[2];
+                string dim1 = dimensions[0].Contains(".") ? dimensions[0].Trim().TrimEnd('0').TrimEnd('.') : dimensions[0];
+                string dim2 = dimensions[1].Contains(".") ? dimensions[1].Trim().TrimEnd('0').TrimEnd('.') : dimensions[1];
+                string dim3 = dimensions[2].Contains(".") ? dimensions[2].Trim().TrimEnd('0').TrimEnd('.') : dimensions[2];
                 // The normalized string is the duplicate key. "300.0x100x60:A:Box" and
                 // "300x100x60:A:Box" both become "300x100x60:A:Box", so only the first one is
                 // added.
-                string assemble = spec1 + "x" + spec2 + "x" + spec3 + ":" + lstsizes[i].Split(':')[1] + ":" + lstsizes[i].Split(':').Last();
+                string itemString = dim1 + "x" + dim2 + "x" + dim3 + ":" + lstsizes[i].Split(':')[1] + ":" + lstsizes[i].Split(':').Last();
 
                 ComponentItem item = new ComponentItem()
                 {
-                    Dimension = spec1 + "x" + spec2 + "x" + spec3,
+                    Dimension = dim1 + "x" + dim2 + "x" + dim3,
                     Position = lstsizes[i].Split(':')[1],
                     Beskrivning = lstsizes[i].Split(':').Last(),
-                    ItemString = assemble
+                    ItemString = itemString
                 };
-                ComponentItem item1;
+                ComponentItem duplicate;
                 // Second duplicate check uses the normalized form, so inputs that differ only in
                 // trailing decimal zeros still collide.
-                item1 = (from v in GblVal.listsizesbox3d where v.ItemString.ToLower() == assemble.ToLower() select v).FirstOrDefault();
-                if (item1 == null)
+                duplicate = (from v in GblVal.listsizesbox3d where v.ItemString.ToLower() == itemString.ToLower() select v).FirstOrDefault();
+                if (duplicate == null)
                 {
                     // Numbering is count plus one, so it stays consecutive only while entries are
                     // appended and never removed. With three entries the next one gets 4.
@@ -294,25 +293,25 @@ public partial class TypeViewerForm : UserControl
         int siz = lstsizes.Count();
         for (int i = 0; i < siz; i++)
         {
-            ComponentItem ekey = (from v in GblVal.listsizesbox3df where v.ItemString.ToLower() == lstsizes[i].ToLower() select v).FirstOrDefault();
-            if (ekey == null)
+            ComponentItem existing = (from v in GblVal.listsizesbox3df where v.ItemString.ToLower() == lstsizes[i].ToLower() select v).FirstOrDefault();
+            if (existing == null)
             {
-                string[] spe = lstsizes[i].Split(':')[0].Split('x');
-                string spec1 = spe[0].Contains(".") ? spe[0].Trim().TrimEnd('0').TrimEnd('.') : spe[0];
-                string spec2 = spe[1].Contains(".") ? spe[1].Trim().TrimEnd('0').TrimEnd('.') : spe[1];
-                string spec3 = spe[2].Contains(".") ? spe[2].Trim().TrimEnd('0').TrimEnd('.') : spe[2];
-                string assemble = spec1 + "x" + spec2 + "x" + spec3 + ":" + lstsizes[i].Split(':')[1] + ":" + lstsizes[i].Split(':').Last();
+                string[] dimensions = lstsizes[i].Split(':')[0].Split('x');
+                string dim1 = dimensions[0].Contains(".") ? dimensions[0].Trim().TrimEnd('0').TrimEnd('.') : dimensions[0];
+                string dim2 = dimensions[1].Contains(".") ? dimensions[1].Trim().TrimEnd('0').TrimEnd('.') : dimensions[1];
+                string dim3 = dimensions[2].Contains(".") ? dimensions[2].Trim().TrimEnd('0').TrimEnd('.') : dimensions[2];
+                string itemString = dim1 + "x" + dim2 + "x" + dim3 + ":" + lstsizes[i].Split(':')[1] + ":" + lstsizes[i].Split(':').Last();
 
                 ComponentItem item = new ComponentItem()
                 {
-                    Dimension = spec1 + "x" + spec2 + "x" + spec3,
+                    Dimension = dim1 + "x" + dim2 + "x" + dim3,
                     Position = lstsizes[i].Split(':')[1],
                     Beskrivning = lstsizes[i].Split(':').Last(),
-                    ItemString = assemble
+                    ItemString = itemString
                 };
-                ComponentItem item1;
-                item1 = (from v in GblVal.listsizesbox3df where v.ItemString.ToLower() == assemble.ToLower() select v).FirstOrDefault();
-                if (item1 == null)
+                ComponentItem duplicate;
+                duplicate = (from v in GblVal.listsizesbox3df where v.ItemString.ToLower() == itemString.ToLower() select v).FirstOrDefault();
+                if (duplicate == null)
                 {
                     item.SequenceNumber = GblVal.listsizesbox3df.Count() + 1;
                     GblVal.listsizesbox3df.Add(item);
@@ -330,26 +329,26 @@ public partial class TypeViewerForm : UserControl
         int siz = lstsizes.Count();
         for (int i = 0; i < siz; i++)
         {
-            ComponentItem ekey = (from v in GblVal.listsizescyl3d where v.ItemString.ToLower() == lstsizes[i].ToLower() select v).FirstOrDefault();
-            if (ekey == null)
+            ComponentItem existing = (from v in GblVal.listsizescyl3d where v.ItemString.ToLower() == lstsizes[i].ToLower() select v).FirstOrDefault();
+            if (existing == null)
             {
-                string[] spe = lstsizes[i].Split(':')[0].Split('x');
-                string spec1 = spe[0].Contains(".") ? spe[0].Trim().TrimEnd('0').TrimEnd('.') : spe[0];
-                string spec2 = spe[1].Contains(".") ? spe[1].Trim().TrimEnd('0').TrimEnd('.') : spe[1];
+                string[] dimensions = lstsizes[i].Split(':')[0].Split('x');
+                string dim1 = dimensions[0].Contains(".") ? dimensions[0].Trim().TrimEnd('0').TrimEnd('.') : dimensions[0];
+                string dim2 = dimensions[1].Contains(".") ? dimensions[1].Trim().TrimEnd('0').TrimEnd('.') : dimensions[1];
                 // Cylinders carry two dimensions, "AxB:position:description". A third 'x'-part is
                 // ignored and not kept in the key.
-                string assemble = spec1 + "x" + spec2 + ":" + lstsizes[i].Split(':')[1] + ":" + lstsizes[i].Split(':').Last();
+                string itemString = dim1 + "x" + dim2 + ":" + lstsizes[i].Split(':')[1] + ":" + lstsizes[i].Split(':').Last();
 
                 ComponentItem item = new ComponentItem()
                 {
-                    Dimension = spec1 + "x" + spec2,
+                    Dimension = dim1 + "x" + dim2,
                     Position = lstsizes[i].Split(':')[1],
                     Beskrivning = lstsizes[i].Split(':').Last(),
-                    ItemString = assemble
+                    ItemString = itemString
                 };
-                ComponentItem item1;
-                item1 = (from v in GblVal.listsizescyl3d where v.ItemString.ToLower() == assemble.ToLower() select v).FirstOrDefault();
-                if (item1 == null)
+                ComponentItem duplicate;
+                duplicate = (from v in GblVal.listsizescyl3d where v.ItemString.ToLower() == itemString.ToLower() select v).FirstOrDefault();
+                if (duplicate == null)
                 {
                     item.SequenceNumber = GblVal.listsizescyl3d.Count() + 1;
                     GblVal.listsizescyl3d.Add(item);
@@ -366,24 +365,24 @@ public partial class TypeViewerForm : UserControl
         int siz = lstsizes.Count();
         for (int i = 0; i < siz; i++)
         {
-            ComponentItem ekey = (from v in GblVal.listsizescyl3df where v.ItemString.ToLower() == lstsizes[i].ToLower() select v).FirstOrDefault();
-            if (ekey == null)
+            ComponentItem existing = (from v in GblVal.listsizescyl3df where v.ItemString.ToLower() == lstsizes[i].ToLower() select v).FirstOrDefault();
+            if (existing == null)
             {
-                string[] spe = lstsizes[i].Split(':')[0].Split('x');
-                string spec1 = spe[0].Contains(".") ? spe[0].Trim().TrimEnd('0').TrimEnd('.') : spe[0];
-                string spec2 = spe[1].Contains(".") ? spe[1].Trim().TrimEnd('0').TrimEnd('.') : spe[1];
-                string assemble = spec1 + "x" + spec2 + ":" + lstsizes[i].Split(':')[1] + ":" + lstsizes[i].Split(':').Last();
+                string[] dimensions = lstsizes[i].Split(':')[0].Split('x');
+                string dim1 = dimensions[0].Contains(".") ? dimensions[0].Trim().TrimEnd('0').TrimEnd('.') : dimensions[0];
+                string dim2 = dimensions[1].Contains(".") ? dimensions[1].Trim().TrimEnd('0').TrimEnd('.') : dimensions[1];
+                string itemString = dim1 + "x" + dim2 + ":" + lstsizes[i].Split(':')[1] + ":" + lstsizes[i].Split(':').Last();
 
                 ComponentItem item = new ComponentItem()
                 {
-                    Dimension = spec1 + "x" + spec2,
+                    Dimension = dim1 + "x" + dim2,
                     Position = lstsizes[i].Split(':')[1],
                     Beskrivning = lstsizes[i].Split(':').Last(),
-                    ItemString = assemble
+                    ItemString = itemString
                 };
-                ComponentItem item1;
-                item1 = (from v in GblVal.listsizescyl3df where v.ItemString.ToLower() == assemble.ToLower() select v).FirstOrDefault();
-                if (item1 == null)
+                ComponentItem duplicate;
+                duplicate = (from v in GblVal.listsizescyl3df where v.ItemString.ToLower() == itemString.ToLower() select v).FirstOrDefault();
+                if (duplicate == null)
                 {
                     item.SequenceNumber = GblVal.listsizescyl3df.Count() + 1;
                     GblVal.listsizescyl3df.Add(item);
@@ -398,26 +397,26 @@ public partial class TypeViewerForm : UserControl
         int siz = lstsizes.Count();
         for (int i = 0; i < siz; i++)
         {
-            ComponentItem ekey = (from v in GblVal.listsizespipe3d where v.ItemString.ToLower() == lstsizes[i].ToLower() select v).FirstOrDefault();
-            if (ekey == null)
+            ComponentItem existing = (from v in GblVal.listsizespipe3d where v.ItemString.ToLower() == lstsizes[i].ToLower() select v).FirstOrDefault();
+            if (existing == null)
             {
                 // Pipe input is "size:description" with a single dimension and no position. If the
                 // string has no ':', the whole string is both size and description.
-                string spe = lstsizes[i].Split(':').First();
-                string spec1 = spe.Contains(".") ? spe.Trim().TrimEnd('0').TrimEnd('.') : spe;
+                string dimension = lstsizes[i].Split(':').First();
+                string dim1 = dimension.Contains(".") ? dimension.Trim().TrimEnd('0').TrimEnd('.') : dimension;
                 // The key keeps only the first and last ':' fields, so anything in between does
                 // not affect duplicate detection.
-                string assemble = spec1 + ":" + lstsizes[i].Split(':').Last();
+                string itemString = dim1 + ":" + lstsizes[i].Split(':').Last();
 
                 ComponentItem item = new ComponentItem()
                 {
-                    Dimension = spec1,
+                    Dimension = dim1,
                     Beskrivning = lstsizes[i].Split(':').Last(),
-                    ItemString = assemble
+                    ItemString = itemString
                 };
-                ComponentItem item1;
-                item1 = (from v in GblVal.listsizespipe3d where v.ItemString.ToLower() == assemble.ToLower() select v).FirstOrDefault();
-                if (item1 == null)
+                ComponentItem duplicate;
+                duplicate = (from v in GblVal.listsizespipe3d where v.ItemString.ToLower() == itemString.ToLower() select v).FirstOrDefault();
+                if (duplicate == null)
                 {
                     item.SequenceNumber = GblVal.listsizespipe3d.Count() + 1;
                     GblVal.listsizespipe3d.Add(item);
@@ -440,91 +439,90 @@ public partial class TypeViewerForm : UserControl
             // Mode is read before the type is checked, so an entry with fewer than three ':'
             // fields throws even for an unknown type.
             string mode = lstsizes[i].Split(':')[2];
-            List<ComponentItem> use2d = null;
-            List<ComponentItem> use3d = null;
+            List<ComponentItem> list2d = null;
+            List<ComponentItem> list3d = null;
             // Only "stege" and "ränna" select lists. For any other type both lists stay null and
             // the LINQ query throws ArgumentNullException.
             if (type.ToLower() == "stege")
             {
-                use2d= GblVal.listsizes2d;
+                list2d= GblVal.listsizes2d;
             }
             else if (type.ToLower() == "ränna")
             {
-                use2d = GblVal.listsizesranna2d;
+                list2d = GblVal.listsizesranna2d;
             }
             if (type.ToLower() == "stege")
             {
-                use3d = GblVal.listsizes3d;
+                list3d = GblVal.listsizes3d;
             }
             else if (type.ToLower() == "ränna")
             {
-                use3d = GblVal.listsizesranna3d;
+                list3d = GblVal.listsizesranna3d;
             }
             if (mode.ToLower() == "2d")
             {
-                ComponentItem with1 = (from v in use2d where v.ItemString.ToLower() == lstsizes[i].ToLower() select v).FirstOrDefault();
-                if (with1 == null)
+                ComponentItem existing = (from v in list2d where v.ItemString.ToLower() == lstsizes[i].ToLower() select v).FirstOrDefault();
+                if (existing == null)
                 {
-                    string[] spe = lstsizes[i].Split(':')[0].Split('x');
-                    string spec1 = spe[0].Contains(".") ? spe[0].Trim().TrimEnd('0').TrimEnd('.') : spe[0];
-                    string spec2 = spe[1].Contains(".") ? spe[1].Trim().TrimEnd('0').TrimEnd('.') : spe[1];
+                    string[] dimensions = lstsizes[i].Split(':')[0].Split('x');
+                    string dim1 = dimensions[0].Contains(".") ? dimensions[0].Trim().TrimEnd('0').TrimEnd('.') : dimensions[0];
+                    string dim2 = dimensions[1].Contains(".") ? dimensions[1].Trim().TrimEnd('0').TrimEnd('.') : dimensions[1];
 
                     // In 2D the description is field 3. Any field after it is ignored and not kept
                     // in the key.
                     string designValue = lstsizes[i].Split(':')[3];
 
-                    string assemble = spec1 + "x" + spec2 + ":" + lstsizes[i].Split(':')[1] + ":" + lstsizes[i].Split(':')[2] + ":" + designValue;
+                    string itemString = dim1 + "x" + dim2 + ":" + lstsizes[i].Split(':')[1] + ":" + lstsizes[i].Split(':')[2] + ":" + designValue;
                     ComponentItem itm = new ComponentItem()
                     {
-                        Dimension = spec1 + "x" + spec2,
+                        Dimension = dim1 + "x" + dim2,
                         Alignment = lstsizes[i].Split(':')[1],
                         DrawMode = lstsizes[i].Split(':')[2],
                         Beskrivning = lstsizes[i].Split(':')[3],
-                        ItemString = assemble
+                        ItemString = itemString
                     };
-                    ComponentItem item1;
-                    item1 = (from v in use2d where v.ItemString.ToLower() == assemble.ToLower() select v).FirstOrDefault();
-                    if (item1 == null)
+                    ComponentItem duplicate;
+                    duplicate = (from v in list2d where v.ItemString.ToLower() == itemString.ToLower() select v).FirstOrDefault();
+                    if (duplicate == null)
                     {
-                        itm.SequenceNumber = use2d.Count() + 1;
-                        use2d.Add(itm);
+                        itm.SequenceNumber = list2d.Count() + 1;
+                        list2d.Add(itm);
                     }
                 }
             }
             else
             {
-                ComponentItem with1 = (from v in use3d where v.ItemString.ToLower() == lstsizes[i].ToLower() select v).FirstOrDefault();
-                if (with1 == null)
+                ComponentItem existing = (from v in list3d where v.ItemString.ToLower() == lstsizes[i].ToLower() select v).FirstOrDefault();
+                if (existing == null)
                 {
-                    string[] spe = lstsizes[i].Split(':')[0].Split('x');
-                    string spec1 = spe[0].Contains(".") ? spe[0].Trim().TrimEnd('0').TrimEnd('.') : spe[0];
-                    string spec2 = spe[1].Contains(".") ? spe[1].Trim().TrimEnd('0').TrimEnd('.') : spe[1];
-                    string spec3 = spe[2].Contains(".") ? spe[2].Trim().TrimEnd('0').TrimEnd('.') : spe[2];
+                    string[] dimensions = lstsizes[i].Split(':')[0].Split('x');
+                    string dim1 = dimensions[0].Contains(".") ? dimensions[0].Trim().TrimEnd('0').TrimEnd('.') : dimensions[0];
+                    string dim2 = dimensions[1].Contains(".") ? dimensions[1].Trim().TrimEnd('0').TrimEnd('.') : dimensions[1];
+                    string dim3 = dimensions[2].Contains(".") ? dimensions[2].Trim().TrimEnd('0').TrimEnd('.') : dimensions[2];
 
                     // 3D entries need five fields, with the description at index 4. A 2D-shaped
                     // string sent here with a non-"2d" mode throws IndexOutOfRangeException.
                     string designValue = lstsizes[i].Split(':')[4];
 
-                    string assemble = spec1 + "x" + spec2 + "x" + spec3 + ":" + lstsizes[i].Split(':')[1] + ":" + lstsizes[i].Split(':')[2] + ":" + lstsizes[i].Split(':')[3] + ":" + designValue;
+                    string itemString = dim1 + "x" + dim2 + "x" + dim3 + ":" + lstsizes[i].Split(':')[1] + ":" + lstsizes[i].Split(':')[2] + ":" + lstsizes[i].Split(':')[3] + ":" + designValue;
                     // The normalized-key check is computed before the item is built. The item is
                     // only added when no entry with the same key exists, matching
                     // case-insensitively.
-                    ComponentItem with2 = (from v in use3d where v.ItemString.ToLower() == assemble.ToLower() select v).FirstOrDefault();
+                    ComponentItem duplicate = (from v in list3d where v.ItemString.ToLower() == itemString.ToLower() select v).FirstOrDefault();
                     ComponentItem itm = new ComponentItem()
                     {
-                        Dimension = spec1 + "x" + spec2 + "x" + spec3,
+                        Dimension = dim1 + "x" + dim2 + "x" + dim3,
                         Alignment = lstsizes[i].Split(':')[1],
                         DrawMode = lstsizes[i].Split(':')[2],
                         Position = lstsizes[i].Split(':')[3],
                         Beskrivning = lstsizes[i].Split(':')[4],
-                        ItemString = assemble
+                        ItemString = itemString
                     };
-                    ComponentItem item1 = itm;
 
-                    if (with2 == null)
+                    if (duplicate == null)
                     {
-                        item1.SequenceNumber = use3d.Count() + 1;
-                        use3d.Add(item1);
+                        itm.SequenceNumber = list3d.Count() + 1;
+                        list3d.Add(itm);
                     }
                 }
             }
@@ -534,21 +532,21 @@ public partial class TypeViewerForm : UserControl
             {
                 if (type.ToLower() == "stege")
                 {
-                    GblVal.listsizes2d = use2d;
+                    GblVal.listsizes2d = list2d;
                 } else if (type.ToLower() == "ränna")
                 {
-                    GblVal.listsizesranna2d = use2d;
+                    GblVal.listsizesranna2d = list2d;
                 }
             }
             else
             {
                 if (type.ToLower() == "stege")
                 {
-                    GblVal.listsizes3d = use3d;
+                    GblVal.listsizes3d = list3d;
 
                 } else if (type.ToLower() == "ränna")
                 {
-                    GblVal.listsizesranna3d = use3d;
+                    GblVal.listsizesranna3d = list3d;
                 }
             }
         }
