@@ -257,10 +257,10 @@ namespace CustomDialogs
                                   ( height.Contains( "." ) ? height.Trim().TrimEnd( '0' ).TrimEnd( '.' ) : height );
 
 
-                            var lol = new List<string>();
-                            lol.Add( txt + ":" + justification3d + ":" + description );
+                            var sizes = new List<string>();
+                            sizes.Add( txt + ":" + justification3d + ":" + description );
 
-                            AddItemsLvBox( lol );
+                            AddItemsLvBox( sizes );
                         }
                         else if( result == WinForms.DialogResult.Retry )
                         {
@@ -279,11 +279,11 @@ namespace CustomDialogs
                                   "x" +
                                   ( height.Contains( "." ) ? height.Trim().TrimEnd( '0' ).TrimEnd( '.' ) : height );
 
-                            var lol = new List<string>();
-                            lol.Add( txt + ":" + justification3d + ":" + description );
+                            var sizes = new List<string>();
+                            sizes.Add( txt + ":" + justification3d + ":" + description );
 
 
-                            AddItemsLvBoxMod( lol );
+                            AddItemsLvBoxMod( sizes );
                         }
                     }
                 }
@@ -316,10 +316,10 @@ namespace CustomDialogs
                                   ( height.Contains( "." ) ? height.Trim().TrimEnd( '0' ).TrimEnd( '.' ) : height );
 
 
-                            var lol = new List<string>();
-                            lol.Add( txt + ":" + justification3d + ":" + description );
+                            var sizes = new List<string>();
+                            sizes.Add( txt + ":" + justification3d + ":" + description );
 
-                            AddItemsLvCyl( lol );
+                            AddItemsLvCyl( sizes );
                         }
                         else if( result == WinForms.DialogResult.Retry )
                         {
@@ -336,11 +336,11 @@ namespace CustomDialogs
                                   ( height.Contains( "." ) ? height.Trim().TrimEnd( '0' ).TrimEnd( '.' ) : height );
 
 
-                            var lol = new List<string>();
-                            lol.Add( txt + ":" + justification3d + ":" + description );
+                            var sizes = new List<string>();
+                            sizes.Add( txt + ":" + justification3d + ":" + description );
 
 
-                            AddItemsLvCylMod( lol );
+                            AddItemsLvCylMod( sizes );
                         }
                     }
                 }
@@ -377,10 +377,10 @@ namespace CustomDialogs
                                   "x" +
                                   (height.Contains(".") ? height.Trim().TrimEnd('0').TrimEnd('.') : height);
 
-                            var lol = new List<string>();
-                            lol.Add(txt + ":" + justification3d + ":" + description);
+                            var sizes = new List<string>();
+                            sizes.Add(txt + ":" + justification3d + ":" + description);
 
-                            AddItemsLvBoxf(lol);
+                            AddItemsLvBoxf(sizes);
                         }
                         else if (result == WinForms.DialogResult.Retry)
                         {
@@ -399,11 +399,11 @@ namespace CustomDialogs
                                   "x" +
                                   (height.Contains(".") ? height.Trim().TrimEnd('0').TrimEnd('.') : height);
 
-                            var lol = new List<string>();
-                            lol.Add(txt + ":" + justification3d + ":" + description);
+                            var sizes = new List<string>();
+                            sizes.Add(txt + ":" + justification3d + ":" + description);
 
 
-                            AddItemsLvBoxModf(lol);
+                            AddItemsLvBoxModf(sizes);
                         }
                     }
                 }
@@ -434,10 +434,10 @@ namespace CustomDialogs
                                   (height.Contains(".") ? height.Trim().TrimEnd('0').TrimEnd('.') : height);
 
 
-                            var lol = new List<string>();
-                            lol.Add(txt + ":" + justification3d + ":" + description);
+                            var sizes = new List<string>();
+                            sizes.Add(txt + ":" + justification3d + ":" + description);
 
-                            AddItemsLvCylf(lol);
+                            AddItemsLvCylf(sizes);
                         }
                         else if (result == WinForms.DialogResult.Retry)
                         {
@@ -453,11 +453,11 @@ namespace CustomDialogs
                                   (height.Contains(".") ? height.Trim().TrimEnd('0').TrimEnd('.') : height);
 
 
-                            var lol = new List<string>();
-                            lol.Add(txt + ":" + justification3d + ":" + description);
+                            var sizes = new List<string>();
+                            sizes.Add(txt + ":" + justification3d + ":" + description);
 
 
-                            AddItemsLvCylModf(lol);
+                            AddItemsLvCylModf(sizes);
                         }
                     }
                 }

@@ -194,7 +194,6 @@ namespace CustomDialogs
                         // checked rows. The other list stays untouched.
                         if (radioButton2D.Checked)
                         {
-                            string itemstring = (item.GetSubItemFirst()).ToLower() + ":" + (item.SubItems[2].Text).ToLower() + ":2d:" + (item.SubItems[3].Text).ToLower();
                             ComponentItem componentitem = listsizelist.Where(v => v.Id == (Guid)(item.Tag)).FirstOrDefault();
                             listsizelist.Remove(componentitem);
                         }
@@ -245,7 +244,6 @@ namespace CustomDialogs
                     // LoadItemsPipe.
                     foreach (System.Windows.Forms.ListViewItem item in listSizesC3DR.CheckedItems)
                     {
-                        String itemstring = (item.GetSubItemFirst()).ToLower() + ":" + (item.SubItems[2].Text).ToLower();
                         ComponentItem componentitem = GblVal.listsizespipe3d.Where(v => v.Id == (Guid)(item.Tag)).FirstOrDefault();
                         GblVal.listsizespipe3d.Remove(componentitem);
                     }
@@ -288,7 +286,6 @@ namespace CustomDialogs
 
                     foreach (System.Windows.Forms.ListViewItem item in listSizesC3D.CheckedItems)
                     {
-                        string itemstring = (item.GetSubItemFirst()).ToLower() + ":" + (item.SubItems[2].Text).ToLower() + ":" + (item.SubItems[3].Text).ToLower();
                         ComponentItem componentitem = GblVal.listsizesbox3d.Where(v => v.Id == (Guid)(item.Tag)).FirstOrDefault();
                         GblVal.listsizesbox3d.Remove(componentitem);
                     }
@@ -299,7 +296,6 @@ namespace CustomDialogs
 
                     foreach (System.Windows.Forms.ListViewItem item in listSizesC3D.CheckedItems)
                     {
-                        string itemstring = (item.GetSubItemFirst()).ToLower() + ":" + (item.SubItems[2].Text).ToLower();
                         ComponentItem componentitem = GblVal.listsizescyl3d.Where(v => v.Id == (Guid)(item.Tag)).FirstOrDefault();
                         GblVal.listsizescyl3d.Remove(componentitem);
                     }
@@ -310,7 +306,6 @@ namespace CustomDialogs
 
                     foreach (System.Windows.Forms.ListViewItem item in listSizesC3D.CheckedItems)
                     {
-                        string itemstring = (item.GetSubItemFirst()).ToLower() + ":" + (item.SubItems[2].Text).ToLower() + ":" + (item.SubItems[3].Text).ToLower();
                         ComponentItem componentitem = GblVal.listsizesbox3df.Where(v => v.Id == (Guid)(item.Tag)).FirstOrDefault();
                         GblVal.listsizesbox3df.Remove(componentitem);
                     }
@@ -321,7 +316,6 @@ namespace CustomDialogs
 
                     foreach (System.Windows.Forms.ListViewItem item in listSizesC3D.CheckedItems)
                     {
-                        string itemstring = (item.GetSubItemFirst()).ToLower() + ":" + (item.SubItems[2].Text).ToLower() + ":" + (item.SubItems[3].Text).ToLower();
                         ComponentItem componentitem = GblVal.listsizescyl3df.Where(v => v.Id == (Guid)(item.Tag)).FirstOrDefault();
                         GblVal.listsizescyl3df.Remove(componentitem);
                     }

@@ -141,8 +141,6 @@ namespace CustomDialogs
                                 sizeone = (width.Contains(".") ? width.Trim().TrimEnd('0').TrimEnd('.') : width) + "x" +
                                           (scale.Contains(".") ? scale.Trim().TrimEnd('0').TrimEnd('.') : scale) + ":" + alignment + ":" + drawmode;
 
-                                string strcmp = item.GetSubItemFirst().ToLower() + ":" + item.SubItems[2].Text.ToLower() + ":" + "2d" + ":" + item.SubItems[3].Text.ToLower();
-
                                 // The stored entry is located by the Guid kept in the row's Tag,
                                 // not by its text. Two entries with identical text therefore
                                 // cannot be confused. The index is kept so the element in the list

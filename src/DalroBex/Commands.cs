@@ -696,7 +696,7 @@ namespace DalroBex
                                     // tags are written for it.
                                     entity = trans.GetObject((Teigha.DatabaseServices.ObjectId)item.Key, Teigha.DatabaseServices.OpenMode.ForRead) as Teigha.DatabaseServices.Entity;
                                 }
-                                catch (System.Exception ex)
+                                catch (System.Exception)
                                 {
                                     continue;
                                 }
@@ -715,7 +715,7 @@ namespace DalroBex
                                 {
                                     entity = trans.GetObject((Teigha.DatabaseServices.ObjectId)item.Key, Teigha.DatabaseServices.OpenMode.ForRead) as Teigha.DatabaseServices.Entity;
                                 }
-                                catch (System.Exception ex)
+                                catch (System.Exception)
                                 {
                                     continue;
                                 }
